@@ -1,0 +1,142 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace TaldaRa
+{
+    public partial class FormRecipes : Form
+    {
+        public MachDataView CurrentMachDataView = null;
+        public int UnitNum;
+        public int ModeID;
+        TaldaRa_DBDataSet.DisplayMatrixDataTable DisplayMatrixTB = new TaldaRa_DBDataSet.DisplayMatrixDataTable();
+        public FormDosator Owner;
+
+        public FormRecipes()
+        {
+            InitializeComponent();
+            Translate.Lang.ReplaceFormString(this, true);
+        }
+        private void FormRecipes_Load(object sender, EventArgs e)
+        {
+            screwTableAdapter.Fill(taldaRa_DBDataSet.Screw);
+            Text = Translate.Lang.Gs(Text);
+            // This reads the public Owner field, not Form.Owner. The field and ModeID must be set
+            // before the form is shown, or Load fails.
+            CurrentMachDataView = Owner.CurrentMachDataView;
+            machDataBS.DataSource = CurrentMachDataView.MachData;
+            displayMatrixTableAdapter.FillByMode(DisplayMatrixTB, ModeID);
+            // The cavity and regrind switches are hidden when UnitKind is 2.
+            pnlSwitches.Visible = (CurrentMachDataView.MachData.UnitKind != 2);
+            int L = 10, T = 10, W, H;
+            // The returned H places the sub panel just above the laid-out rows' bottom: H = 110
+            // puts its Top at 105.
+            CalroRel.Utilities.DisplayParams(DisplayMatrixTB, pnlLiveData, "000", true, L, T, out W, out H); //For positioning only
+            pnlLiveDataSub.Visible = CurrentMachDataView.MachData.MaterialSwitch;
+            pnlLiveDataSub.Left = L;
+            pnlLiveDataSub.Top = H - 5;
+
+            RecipeCode.Enabled = CurrentMachDataView.MachData.RecipeSwitch;
+            RecipeName.Enabled = CurrentMachDataView.MachData.RecipeSwitch;
+            if (CurrentMachDataView.MachData.RecipeSwitch)
+            {
+                // This only re-adds the binding when none exists, so repeated loads never stack
+                // duplicate bindings.
+                if (RecipeCode.DataBindings.Count == 0)
+                    RecipeCode.DataBindings.Add("Text", machDataBS, "RecipeNo", true);
+            }
+            else
+            {
+                // The designer binding is removed before clearing the text, so the bound RecipeNo
+                // does not overwrite the empty value.
+                if (RecipeCode.DataBindings.Count > 0)
+                    RecipeCode.DataBindings.RemoveAt(0);
+                RecipeCode.Text = "";
+            }
+            // Material fields and the material button need both PlcKind 1 and MaterialSwitch on.
+            MaterialCode.Enabled = ((CurrentMachDataView.Unit.PlcKind == 1) && (CurrentMachDataView.MachData.MaterialSwitch));
+            MaterialName.Enabled = ((CurrentMachDataView.Unit.PlcKind == 1) && (CurrentMachDataView.MachData.MaterialSwitch));
+            btnMaterial.Enabled = ((CurrentMachDataView.Unit.PlcKind == 1) && (CurrentMachDataView.MachData.MaterialSwitch));
+            if (MaterialCode.Enabled)
+            {
+                if (MaterialCode.DataBindings.Count == 0)
+                    MaterialCode.DataBindings.Add("Text", machDataBS, "MaterialNo", true);
+            }
+            else
+            {
+                if (MaterialCode.DataBindings.Count > 0)
+                    MaterialCode.DataBindings.RemoveAt(0);
+                MaterialCode.Text = "";
+            }
+            CavityStatelbl.Text = (CurrentMachDataView.MachData.CavitySwitch) ? "On" : "Off";
+            btnCavity.Enabled = (CurrentMachDataView.MachData.CavitySwitch);
+            RegrindStatelbl.Text = (CurrentMachDataView.MachData.RegrindSwitch) ? "On" : "Off";
+            btnRegrind.Enabled = (CurrentMachDataView.MachData.RegrindSwitch);
+        }
+
+        private void btnCavity_Click(object sender, EventArgs e)
+        {
+            // An already open instance is reused and shown modelessly. Otherwise a new one is
+            // shown modally and disposed on close.
+            FormCavity Form = Application.OpenForms.OfType<FormCavity>().FirstOrDefault();
+            if (Form != null)
+            {
+                Form.Owner1 = this;
+                Form.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
+                Form.Show();
+            }
+            else
+            {
+                using (Form = new FormCavity())
+                {
+                    Form.Owner1 = this;
+                    Form.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
+                    Form.ShowDialog();
+                }
+
+            }
+        }
+
+        private void btnRegrind_Click(object sender, EventArgs e)
+        {
+            FormRegrind Form = Application.OpenForms.OfType<FormRegrind>().FirstOrDefault();
+            if (Form != null)
+            {
+                Form.Owner1 = this;
+                Form.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
+                Form.Show();
+            }
+            else
+            {
+                using (Form = new FormRegrind())
+                {
+                    Form.Owner1 = this;
+                    Form.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
+                    Form.ShowDialog();
+                }
+
+            }
+        }
+
+        private void btnMaterial_Click(object sender, EventArgs e)
+        {
+            FormMaterial Form = Application.OpenForms.OfType<FormMaterial>().FirstOrDefault();
+            if (Form != null)
+            {
+                Form.CurrentMachDataView = CurrentMachDataView;
+                Form.UnitNum = CurrentMachDataView.Unit.UnitNum;
+                Form.Show();
+            }
+            else
+            {
+                using (Form = new FormMaterial())
+                {
+                    Form.CurrentMachDataView = CurrentMachDataView;
+                    Form.UnitNum = CurrentMachDataView.Unit.UnitNum;
+                    Form.ShowDialog();
+                }
+
+            }
+        }
+    }
+}
