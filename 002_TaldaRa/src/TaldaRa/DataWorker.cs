@@ -9,7 +9,6 @@ using System.Threading;
 using System.Linq;
 using System.Numerics;
 using Modbus.Device;
-using Modbus.Data;
 using Modbus.IO;
 using Modbus.Utility;
 using System.IO.Ports;

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Configuration;
 using System.Windows.Forms;
 using System.IO;
-using FatekPLC;
 using System.Collections.Specialized;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography.X509Certificates;
@@ -644,7 +643,8 @@ namespace TaldaRa
             LOG_LEVEL_MSG = 2,
             LOG_LEVEL_DEBUG = 3,
             LOG_LEVEL_DEBUG_DETAILED = 4,
-            LOG_LEVEL_DEBUG_RTIME = 5
+            LOG_LEVEL_DEBUG_RTIME = 5,
+            LOG_LEVEL_DEBUGPPP = 6
         };
 
         public static int LogLevel
@@ -993,7 +993,8 @@ namespace TaldaRa
             REG_SAMPLE_NEVER,
             REG_SAMPLE_AT_START,
             REG_SAMPLE_PERIODIC,
-            REG_SAMPLE_ALWAYS
+            REG_SAMPLE_ALWAYS,
+            REG_SAMPLE_IMPORTANT = REG_SAMPLE_ALWAYS
         };
 
         public enum ModelType

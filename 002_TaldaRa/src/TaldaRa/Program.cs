@@ -1,6 +1,5 @@
 namespace TaldaRa
 {
-    using QS;
     using System;
     using System.Data.SqlClient;
     using System.Threading;
