@@ -568,7 +568,7 @@ namespace TaldaRa
                 if (index == -1)
                     ip = string.Empty;
                 else
-                    ip = ip.Substring(0, index - 1);
+                    ip = ip.Substring(0, index);
 
                 string RegAsciiValue = string.Empty;
 
@@ -1459,7 +1459,7 @@ namespace TaldaRa
 
                 try
                 {
-                    _MachData.TotTime = new TimeSpan((int)_MachData.timeSpan[2], (int)_MachData.timeSpan[1], (int)_MachData.timeSpan[0]);
+                    _MachData.TotTime = new TimeSpan((int)_MachData.timeSpan[0], (int)_MachData.timeSpan[1], (int)_MachData.timeSpan[2]);
                 }
                 catch (Exception ex)
                 {
@@ -1568,7 +1568,7 @@ namespace TaldaRa
                             _MachData.NoRotatAlm, //bool? AlarmCodes_no_rotation_alarm,
                             _MachData.OutOfTolerAlm, //bool? AlarmCodes_out_of_tolerance_alarm,
                             _MachData.MaterialNo,
-                            _MachData.MaterialName, UnitNum);
+                            _MachData.MaterialName, _MachData.MachineNum);
                     }
                 }
 
@@ -2052,6 +2052,7 @@ namespace TaldaRa
                 {
                     WriteToPlc();
                     WriteBoolToPlc();
+                    WriteListToPlc();
 
                     bool bSaveSample = false;
                     bool bSaveLog = false;

@@ -33,6 +33,7 @@ namespace TaldaRa
                 {
                     if (IsServerConnected())
                     {
+                        LaunchSplashScreen();
                         // Stops here if the database check or update fails.
                         if (!GV.CheckAndUpdateDB())
                             return;
