@@ -32,6 +32,7 @@ namespace TaldaRa
             // for extrusion (as FormRecipes hides its switches for UnitKind 2).
             btnCavity.Visible = btnRegrind.Visible = view.Unit.UnitKind != (int)GV.UnitKindType.Extrusion && view.Unit.UnitKind != (int)GV.UnitKindType.BlowMolding;
             btnCavity3.Visible = btnRegrind3.Visible = view.Unit.UnitKind == (int)GV.UnitKindType.BlowMolding;
+            LiveRefreshTimer.Interval = GV.ProductionRefresh;
             dtFromDate.Value = System.DateTime.Now.Date;
             dtToDate.Value = System.DateTime.Now;
             Text = Text + " - " + view.Unit.UnitDesc;
@@ -45,6 +46,15 @@ namespace TaldaRa
         {
             if (RealTimeBtn.Checked)
                 ChartRepaint();
+        }
+
+        /// <summary>
+        /// Reads the live values again: the bindings are not told of MachData's changes under Mono,
+        /// and the worker changes them on its own thread.
+        /// </summary>
+        private void LiveRefreshTimer_Tick(object sender, System.EventArgs e)
+        {
+            machDataBS.ResetBindings(false);
         }
 
         #region Windows Form Designer generated code
@@ -122,6 +132,7 @@ namespace TaldaRa
             this.machDataBS = new System.Windows.Forms.BindingSource(this.components);
             this.modeBS = new System.Windows.Forms.BindingSource(this.components);
             this.ChartRepaintTimer = new System.Windows.Forms.Timer(this.components);
+            this.LiveRefreshTimer = new System.Windows.Forms.Timer(this.components);
             this.Tooltip = new System.Windows.Forms.ToolTip(this.components);
             this.menuStrip1.SuspendLayout();
             this.pnlLive.SuspendLayout();
@@ -452,6 +463,9 @@ namespace TaldaRa
             this.ChartRepaintTimer.Enabled = true;
             this.ChartRepaintTimer.Interval = 30000;
             this.ChartRepaintTimer.Tick += new System.EventHandler(this.ChartRepaintTimer_Tick);
+            this.LiveRefreshTimer.Enabled = true;
+            this.LiveRefreshTimer.Interval = 500;
+            this.LiveRefreshTimer.Tick += new System.EventHandler(this.LiveRefreshTimer_Tick);
             this.Tooltip.OwnerDraw = true;
             this.Tooltip.Draw += new System.Windows.Forms.DrawToolTipEventHandler(this.Tooltip_Draw);
             // 
@@ -546,6 +560,7 @@ namespace TaldaRa
         private System.Windows.Forms.BindingSource machDataBS;
         private System.Windows.Forms.BindingSource modeBS;
         private System.Windows.Forms.Timer ChartRepaintTimer;
+        private System.Windows.Forms.Timer LiveRefreshTimer;
         private System.Windows.Forms.ToolTip Tooltip;
     }
 }

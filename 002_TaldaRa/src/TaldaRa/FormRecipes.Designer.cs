@@ -450,6 +450,7 @@ namespace TaldaRa
             this.MaterialCode.Location = new System.Drawing.Point(197, 49);
             this.MaterialCode.Name = "MaterialCode";
             this.MaterialCode.ReadOnly = true;
+            this.MaterialCode.CausesValidation = false;
             this.MaterialCode.Size = new System.Drawing.Size(87, 23);
             this.MaterialCode.TabIndex = 35;
             // 
@@ -483,6 +484,7 @@ namespace TaldaRa
             this.RecipeCode.Location = new System.Drawing.Point(197, 14);
             this.RecipeCode.Name = "RecipeCode";
             this.RecipeCode.ReadOnly = true;
+            this.RecipeCode.CausesValidation = false;
             this.RecipeCode.Size = new System.Drawing.Size(87, 23);
             this.RecipeCode.TabIndex = 32;
             // 

@@ -82,6 +82,13 @@ namespace TaldaRa
                         cmd.Parameters.Add("@WriteTimeout", SqlDbType.Int).Value = (int)numWriteTimeout.Value;
                         cmd.ExecuteNonQuery();
                     }
+                    // A new unit also gets its live row, which DataWorker only ever updates.
+                    if (WasAdded)
+                        using (SqlCommand live = new SqlCommand("INSERT INTO MachinePLCData (UnitNum) VALUES (@UnitNum)", conn))
+                        {
+                            live.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitID;
+                            live.ExecuteNonQuery();
+                        }
                 }
                 DialogResult = DialogResult.OK;
                 Close();
