@@ -28,7 +28,9 @@ namespace TaldaRa.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("Data Source=127.0.0.1,1433;Initial Catalog=TaldaRa_DB;User ID=TaldaRa;Password=TaldaRa;Encrypt=False")]
         public string TaldaRa_DBConnectionString {
             get {
-                return ((string)(this["TaldaRa_DBConnectionString"]));
+                // .NET reads a connection-string setting from connectionStrings; Mono's provider does not.
+                global::System.Configuration.ConnectionStringSettings setting = global::System.Configuration.ConfigurationManager.ConnectionStrings["TaldaRa.Properties.Settings.TaldaRa_DBConnectionString"];
+                return setting != null ? setting.ConnectionString : ((string)(this["TaldaRa_DBConnectionString"]));
             }
         }
     }
