@@ -513,7 +513,7 @@ namespace TaldaRa
             {
                 try
                 {
-                    _LastExportDailyProdDate = DateTime.Parse(IniFiles.IniFile.IniReadValue("Settings", "LastExportDailyProdDate", "01/01/1900"));
+                    _LastExportDailyProdDate = DateTime.ParseExact(IniFiles.IniFile.IniReadValue("Settings", "LastExportDailyProdDate", "01/01/1900"), "dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     return _LastExportDailyProdDate;
                 }
                 catch
@@ -524,7 +524,7 @@ namespace TaldaRa
             }
             set
             {
-                IniFiles.IniFile.IniWriteValue("Settings", "LastExportDailyProdDate", value.ToString("dd/MM/yyyy"));
+                IniFiles.IniFile.IniWriteValue("Settings", "LastExportDailyProdDate", value.ToString("dd/MM/yyyy", System.Globalization.CultureInfo.InvariantCulture));
                 _LastExportDailyProdDate = value;
             }
         }
