@@ -18,21 +18,22 @@ namespace TaldaRa
             Translate.Lang.ReplaceFormString(this, true);
         }
 
-        /// <summary>
-        /// The unit's data comes from the form that opened this one: the FormRecipes in Owner1 when
-        /// set, else the FormDosator owner.
-        /// </summary>
         private MachData MachData
         {
-            get
-            {
-                Form f = Owner1 ?? Owner;
-                MachDataView view = f is FormRecipes ? ((FormRecipes)f).CurrentMachDataView : f is FormDosator ? ((FormDosator)f).CurrentMachDataView : null;
-                return view == null ? null : view.MachData;
-            }
+            get { return MachDataOf(Owner1 ?? Owner); }
         }
 
-        private static decimal Fit(NumericUpDown num, double value)
+        /// <summary>
+        /// The unit's data comes from the form that opened the dialog: the FormRecipes in Owner1 when
+        /// set, else the FormDosator owner.
+        /// </summary>
+        internal static MachData MachDataOf(Form f)
+        {
+            MachDataView view = f is FormRecipes ? ((FormRecipes)f).CurrentMachDataView : f is FormDosator ? ((FormDosator)f).CurrentMachDataView : null;
+            return view == null ? null : view.MachData;
+        }
+
+        internal static decimal Fit(NumericUpDown num, double value)
         {
             return Math.Max(num.Minimum, Math.Min(num.Maximum, Convert.ToDecimal(value)));
         }

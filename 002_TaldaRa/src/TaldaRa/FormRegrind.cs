@@ -18,23 +18,9 @@ namespace TaldaRa
             Translate.Lang.ReplaceFormString(this, true);
         }
 
-        /// <summary>
-        /// The unit's data comes from the form that opened this one: the FormRecipes in Owner1 when
-        /// set, else the FormDosator owner.
-        /// </summary>
         private MachData MachData
         {
-            get
-            {
-                Form f = Owner1 ?? Owner;
-                MachDataView view = f is FormRecipes ? ((FormRecipes)f).CurrentMachDataView : f is FormDosator ? ((FormDosator)f).CurrentMachDataView : null;
-                return view == null ? null : view.MachData;
-            }
-        }
-
-        private static decimal Fit(NumericUpDown num, double value)
-        {
-            return Math.Max(num.Minimum, Math.Min(num.Maximum, Convert.ToDecimal(value)));
+            get { return FormCavity.MachDataOf(Owner1 ?? Owner); }
         }
 
         private void FormRegrind_Load(object sender, EventArgs e)
@@ -43,7 +29,7 @@ namespace TaldaRa
             if (md == null)
                 return;
             chkRegrind.Checked = md.RegrindSwitch;
-            numRegrindPerc.Value = Fit(numRegrindPerc, md.RegrindPerc);
+            numRegrindPerc.Value = FormCavity.Fit(numRegrindPerc, md.RegrindPerc);
         }
 
         private void btnOK_Click(object sender, EventArgs e)

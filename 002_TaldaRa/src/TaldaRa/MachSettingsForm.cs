@@ -45,11 +45,6 @@ namespace TaldaRa
             }
         }
 
-        private static decimal Fit(NumericUpDown num, double value)
-        {
-            return Math.Max(num.Minimum, Math.Min(num.Maximum, Convert.ToDecimal(value)));
-        }
-
         private void MachSettingsForm_Load(object sender, EventArgs e)
         {
             // Cavity and regrind do not apply to extrusion units (as in FormRecipes).
@@ -67,19 +62,19 @@ namespace TaldaRa
                 // The stored mode (MachineParam) first, else the mode the PLC reports.
                 cmbMode.SelectedIndex = modeTB.Rows.IndexOf(modeTB.Select("ID = " + md.ModeID).FirstOrDefault() ?? modeTB.Select("ModeIndex = " + md.Mode).FirstOrDefault());
                 cmbAlarm.SelectedIndex = md.Alarm == 0 ? 0 : 1;
-                numScrew.Value = Fit(numScrew, md.Screw);
-                numMinWgt.Value = Fit(numMinWgt, md.MinWgt);
-                numMaxWgt.Value = Fit(numMaxWgt, md.MaxWgt);
-                numSetPoint.Value = Fit(numSetPoint, md.SetPoint);
-                numOrigDesirPerc.Value = Fit(numOrigDesirPerc, md.OrigDesirPerc);
+                numScrew.Value = FormCavity.Fit(numScrew, md.Screw);
+                numMinWgt.Value = FormCavity.Fit(numMinWgt, md.MinWgt);
+                numMaxWgt.Value = FormCavity.Fit(numMaxWgt, md.MaxWgt);
+                numSetPoint.Value = FormCavity.Fit(numSetPoint, md.SetPoint);
+                numOrigDesirPerc.Value = FormCavity.Fit(numOrigDesirPerc, md.OrigDesirPerc);
                 chkRecipe.Checked = md.RecipeSwitch;
                 chkToler.Checked = md.TolerSwitch;
-                numTolerPerc.Value = Fit(numTolerPerc, md.TolerPerc);
+                numTolerPerc.Value = FormCavity.Fit(numTolerPerc, md.TolerPerc);
                 chkCavity.Checked = md.CavitySwitch;
-                numCavityWgt.Value = Fit(numCavityWgt, md.CavityWgt);
-                numNoOfCavit.Value = Fit(numNoOfCavit, md.NoOfCavit);
+                numCavityWgt.Value = FormCavity.Fit(numCavityWgt, md.CavityWgt);
+                numNoOfCavit.Value = FormCavity.Fit(numNoOfCavit, md.NoOfCavit);
                 chkRegrind.Checked = md.RegrindSwitch;
-                numRegrindPerc.Value = Fit(numRegrindPerc, md.RegrindPerc);
+                numRegrindPerc.Value = FormCavity.Fit(numRegrindPerc, md.RegrindPerc);
             }
             catch (Exception ex)
             {
