@@ -150,8 +150,8 @@ namespace TaldaRa
                 System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
                 machinePLCDataLogTA.FillByDateRecMatUnitNum(this.taldaRa_DBDataSet.MachinePLCDataLog, dtFromDate.Value, dtToDate.Value, recf, recto, matf, matto, UnitNum, ChannelNum);
-                ReportParameter rp1 = new ReportParameter("FromDate", dtFromDate.Value.ToString("dd/MM/yyyy hh:mm:ss"));
-                ReportParameter rp2 = new ReportParameter("ToDate", dtToDate.Value.ToString("dd/MM/yyyy hh:mm:ss"));
+                ReportParameter rp1 = new ReportParameter("FromDate", dtFromDate.Value.ToString("dd/MM/yyyy HH:mm:ss"));
+                ReportParameter rp2 = new ReportParameter("ToDate", dtToDate.Value.ToString("dd/MM/yyyy HH:mm:ss"));
                 ReportParameter rp3 = new ReportParameter("Recipe", Reccmb.Text);
                 ReportParameter rp4 = new ReportParameter("Material", Matcmb.Text);
                 ReportParameter rp5 = new ReportParameter("Machine", UnitName);
