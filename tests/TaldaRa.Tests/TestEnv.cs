@@ -18,7 +18,6 @@ namespace TaldaRa.Tests
     {
         static readonly object gate = new object();
         static bool started;
-        static int nextUnit = 1;
         public static int DbVersionBefore;
         public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
 
@@ -82,9 +81,7 @@ namespace TaldaRa.Tests
         public static int AddUnit(int port, int model = 0, int unitKind = 1)
         {
             Start();
-            int unitNum;
-            lock (gate)
-                unitNum = nextUnit++;
+            int unitNum = Convert.ToInt32(Scalar("SELECT COALESCE(MAX(UnitNum), 0) + 1 FROM PlcUnit"));
             Execute("INSERT INTO PlcUnit (UnitNum, UnitID, Active, UnitDesc, Host, Port, ReadTimeout, WriteTimeout, RWDelay, " +
                 "SocketErrorTimeout, Department, UnitKind, PlcKind, SamplingActive, SamplingMode, SamplingInterval, SamplingIntervalUnits, Model) " +
                 "VALUES (@UnitNum, @UnitNum, 1, @UnitDesc, '127.0.0.1', @Port, 500, 500, 0, 1000, 0, @UnitKind, 0, 1, 0, 1, 0, @Model)",

@@ -55,28 +55,19 @@ namespace TaldaRa.Tests
                 var c = TestEnv.Client(unit);
                 Assert.Equal(new object[] { "Edited", "127.0.0.1", plc.Port, 500, 700 }, new object[] { c.UnitDesc, c.Host, c.Port, c.ReadTimeout, c.WriteTimeout });
 
-                int added = 0;
-                try
+                int added;
+                using (var form = new FormTCPConnection { WasAdded = true })
                 {
-                    using (var form = new FormTCPConnection { WasAdded = true })
-                    {
-                        form.Show();
-                        UI.Find<TextBox>(form, "txtUnitDesc").Text = "Added";
-                        UI.Find<TextBox>(form, "txtHost").Text = "127.0.0.1";
-                        Num(form, "numPort").Value = plc.Port;
-                        UI.Click(form, "btnOK_Click");
-                        added = form.UnitID;
-                    }
-                    Assert.True(added > unit);
-                    TestEnv.View(added).DataWorker.DoWork(null);
-                    Assert.Equal(2.5, (double)TestEnv.Scalar("SELECT DesiredPerc FROM MachinePLCData WHERE UnitNum = @u", "@u", added), 3);
+                    form.Show();
+                    UI.Find<TextBox>(form, "txtUnitDesc").Text = "Added";
+                    UI.Find<TextBox>(form, "txtHost").Text = "127.0.0.1";
+                    Num(form, "numPort").Value = plc.Port;
+                    UI.Click(form, "btnOK_Click");
+                    added = form.UnitID;
                 }
-                finally
-                {
-                    // TestEnv.AddUnit hands out its own numbers
-                    TestEnv.Execute("DELETE FROM MachinePLCData WHERE UnitNum = @u", "@u", added);
-                    TestEnv.Execute("DELETE FROM PlcUnit WHERE UnitNum = @u", "@u", added);
-                }
+                Assert.True(added > unit);
+                TestEnv.View(added).DataWorker.DoWork(null);
+                Assert.Equal(2.5, (double)TestEnv.Scalar("SELECT DesiredPerc FROM MachinePLCData WHERE UnitNum = @u", "@u", added), 3);
             }
         }
 
