@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Net.Sockets;
 using Modbus.Device;
 using Xunit;
@@ -112,6 +113,48 @@ namespace TaldaRa.Tests
             finally
             {
                 GV.License_NumberOfUnits = 1000;
+            }
+        }
+    }
+}
+
+namespace TaldaRa.Tests
+{
+    public class MainWindowTests
+    {
+        [Fact]
+        public void MainWindowPollsItsUnitsAndJoinsDualPairs()
+        {
+            using (var plc = new PlcSim())
+            {
+                int single = TestEnv.AddUnit(plc.Port);
+                int first = TestEnv.AddUnit(plc.Port, (int)GV.ModelType.TaldaRaDual);
+                int second = TestEnv.AddUnit(plc.Port, (int)GV.ModelType.TaldaRaDual);
+                var form = new MachinesViewForm();
+                try
+                {
+                    form.Show();
+                    var views = UI.Find<System.Windows.Forms.FlowLayoutPanel>(form, "flowLayoutPanel").Controls.OfType<MachDataView>()
+                        .ToDictionary(v => v.Unit.UnitNum);
+                    Assert.Equal(0, views[first].DataWorker.DualIndex);
+                    Assert.Same(views[second].DataWorker, views[first].DataWorker.DataWorkerDual);
+                    Assert.Equal(1, views[second].DataWorker.DualIndex);
+                    for (int i = 0; i < 300 && (views[single].MachData.ComStatus != 1 || views[second].MachData.ComStatus != 1); i++)
+                        System.Threading.Thread.Sleep(50);
+                    Assert.Equal(1, views[single].MachData.ComStatus);
+                    Assert.Equal(1, views[second].MachData.ComStatus);      // read through its partner
+
+                    var units = UI.Field<TaldaRa_DBDataSet>(UI.Field<PlcClientManager>(form, "plcClientManager"), "dataSet").PlcUnit;
+                    UI.Click(UI.Field<PlcClientManager>(form, "plcClientManager"), "btnStopLoop_Click");
+                    units.FindByUnitNum(single).UnitDesc = "Renamed";
+                    UI.Click(form, "saveUnitsToolStripMenuItem_Click");
+                    Assert.Equal("Renamed", TestEnv.Scalar("SELECT UnitDesc FROM PlcUnit WHERE UnitNum = @u", "@u", single));
+                }
+                finally
+                {
+                    form.Close();
+                    GV.bClosing = false;
+                }
             }
         }
     }

@@ -31,6 +31,7 @@ namespace TaldaRa
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.languageToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.saveUnitsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tabControl = new System.Windows.Forms.TabControl();
             this.tabMachines = new System.Windows.Forms.TabPage();
@@ -56,6 +57,7 @@ namespace TaldaRa
             // 
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.languageToolStripMenuItem,
+            this.saveUnitsToolStripMenuItem,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
             this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
@@ -67,6 +69,13 @@ namespace TaldaRa
             this.languageToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.languageToolStripMenuItem.Text = "Language...";
             this.languageToolStripMenuItem.Click += new System.EventHandler(this.languageToolStripMenuItem_Click);
+            // 
+            // saveUnitsToolStripMenuItem
+            // 
+            this.saveUnitsToolStripMenuItem.Name = "saveUnitsToolStripMenuItem";
+            this.saveUnitsToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
+            this.saveUnitsToolStripMenuItem.Text = "Save units";
+            this.saveUnitsToolStripMenuItem.Click += new System.EventHandler(this.saveUnitsToolStripMenuItem_Click);
             // 
             // exitToolStripMenuItem
             // 
@@ -153,6 +162,7 @@ namespace TaldaRa
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem languageToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem saveUnitsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.TabControl tabControl;
         private System.Windows.Forms.TabPage tabMachines;

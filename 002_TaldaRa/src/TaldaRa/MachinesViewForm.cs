@@ -91,6 +91,21 @@ namespace TaldaRa
             }
         }
 
+        /// <summary>
+        /// Writes the Units tab's edits to PlcUnit; the units are rebuilt from them at the next start.
+        /// </summary>
+        private void saveUnitsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                plcClientManager.SaveToDB();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.InnerException != null ? ex.InnerException.Message : ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Close();
