@@ -61,16 +61,13 @@ namespace TaldaRa
             lblSpeed.Text = md.Speed.ToString("0.0");
             lblTotWgt.Text = md.TotWgt.ToString("0.0");
 
+            // In the order of the alarm codes G1..G9 that DataWorker writes to AlarmLog.
+            bool[] active = { md.NoMaterAlm, md.SpeedOver100Alm, md.SpeedUnd1Alm, md.MinGrtMaxAlm, md.FeedDevAlm,
+                md.CalibErrZero200Alm, md.CalibErrGainLowAlm, md.NoRotatAlm, md.OutOfTolerAlm };
             List<string> alarms = new List<string>();
-            if (md.NoMaterAlm) alarms.Add(Translate.Lang.Gs("No material alarm"));
-            if (md.SpeedOver100Alm) alarms.Add(Translate.Lang.Gs("Speed over 100% alarm"));
-            if (md.SpeedUnd1Alm) alarms.Add(Translate.Lang.Gs("Speed under 1% alarm"));
-            if (md.MinGrtMaxAlm) alarms.Add(Translate.Lang.Gs("Min fill greater than max fill alarm"));
-            if (md.FeedDevAlm) alarms.Add(Translate.Lang.Gs("Feed deviation alarm"));
-            if (md.CalibErrZero200Alm) alarms.Add(Translate.Lang.Gs("Calibration error, zero less than 200 alarm"));
-            if (md.CalibErrGainLowAlm) alarms.Add(Translate.Lang.Gs("Calibration error, gain too low alarm"));
-            if (md.NoRotatAlm) alarms.Add(Translate.Lang.Gs("No rotation alarm"));
-            if (md.OutOfTolerAlm) alarms.Add(Translate.Lang.Gs("Out of tolerance alarm"));
+            for (int i = 0; i < active.Length; i++)
+                if (active[i])
+                    alarms.Add(FormAlarmLog.AlarmName("G" + (i + 1)));
             lblAlarms.Text = string.Join("\n", alarms);
             lblAlarms.BackColor = alarms.Count > 0 ? Color.Tomato : SystemColors.Control;
         }
