@@ -54,7 +54,7 @@ namespace TaldaRa
         private static void SetNum(NumericUpDown num, object value)
         {
             if (value != DBNull.Value)
-                num.Value = Math.Max(num.Minimum, Math.Min(num.Maximum, Convert.ToDecimal(value)));
+                num.Value = FormCavity.Fit(num, Convert.ToDouble(value));
         }
 
         private void btnOK_Click(object sender, EventArgs e)
