@@ -27,7 +27,7 @@ namespace TaldaRa
             machDataBS.DataSource = view.MachData;
             using (System.Data.SqlClient.SqlDataAdapter da = new System.Data.SqlClient.SqlDataAdapter("SELECT ID, ModeIndex, ModeName FROM Mode", GV.StrSqlConnection))
                 da.Fill(taldaRa_DBDataSet.Mode);
-            modeBS.Position = System.Math.Max(0, modeBS.Find("ID", view.MachData.ModeID));
+            LiveRefreshTimer_Tick(null, null);
             // Cavity and regrind: the first pair for injection, the "3" pair for blow moulding, none
             // for extrusion (as FormRecipes hides its switches for UnitKind 2).
             btnCavity.Visible = btnRegrind.Visible = view.Unit.UnitKind != (int)GV.UnitKindType.Extrusion && view.Unit.UnitKind != (int)GV.UnitKindType.BlowMolding;
@@ -49,12 +49,15 @@ namespace TaldaRa
         }
 
         /// <summary>
-        /// Reads the live values again: the bindings are not told of MachData's changes under Mono,
-        /// and the worker changes them on its own thread.
+        /// Reads the live values and the mode again: the bindings are not told of MachData's changes
+        /// under Mono, and the worker changes them on its own thread. The mode is the stored one
+        /// (MachineParam) first, else the one the PLC reports, as in Feeder properties.
         /// </summary>
         private void LiveRefreshTimer_Tick(object sender, System.EventArgs e)
         {
             machDataBS.ResetBindings(false);
+            int stored = modeBS.Find("ID", CurrentMachDataView.MachData.ModeID);
+            modeBS.Position = System.Math.Max(0, stored >= 0 ? stored : modeBS.Find("ModeIndex", CurrentMachDataView.MachData.Mode));
         }
 
         #region Windows Form Designer generated code
