@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Reporting.WinForms;
+using Modbus.Device;
 using Xunit;
 
 namespace TaldaRa.Tests
@@ -32,6 +33,35 @@ namespace TaldaRa.Tests
             var form = new FormDosator(view);   // as MachDataView's double-click opens it
             form.Show();
             return form;
+        }
+
+        /// <summary>Sets a holding register of the PLC (raw address), as the PLC's own panel would.</summary>
+        static void SetRegister(PlcSim plc, ushort register, ushort value)
+        {
+            using (var tcp = new System.Net.Sockets.TcpClient("127.0.0.1", plc.Port))
+            using (var master = ModbusIpMaster.CreateIp(tcp))
+                master.WriteSingleRegister(1, register, value);
+        }
+
+        [Fact]
+        public void ModeShowsThePlcsModeWhenNoneIsStoredAndFollowsIt()
+        {
+            using (var plc = new PlcSim())
+            {
+                var view = TestEnv.View(TestEnv.AddUnit(plc.Port));     // no MachineParam row
+                view.DataWorker.DoWork(null);                           // the PLC's Mode register holds 1
+                using (var form = new FormDosator(view))
+                {
+                    form.Show();
+                    var mode = UI.Find<Label>(form, "lblMode");
+                    Assert.Equal("Mode 1", mode.Text);
+                    SetRegister(plc, 101, 2);
+                    view.DataWorker.DoWork(null);
+                    UI.Click(form, "LiveRefreshTimer_Tick");
+                    Assert.Equal("Mode 2", mode.Text);
+                    form.Close();
+                }
+            }
         }
 
         static Chart Chart(FormDosator form) => UI.Field<Chart>(form, "chart1");
@@ -83,15 +113,17 @@ namespace TaldaRa.Tests
         }
 
         [Fact]
-        public void RecipeScreenShowsOnlyTheParametersOfTheUnitsMode()
+        public void RecipeScreenShowsOnlyTheParametersOfTheUnitsModeAndFollowsThePlc()
         {
-            int unit = TestEnv.AddUnit(1);
+            var plc = new PlcSim();
+            int unit = TestEnv.AddUnit(plc.Port);
             TestEnv.Execute("INSERT INTO MachineParam (UnitNum, ModeID) VALUES (@u, 6)", "@u", unit);
             // Seeded like every mode (ParamIDs 0, 1, 5 shown), mode 6 hides ParamID 1 here.
             TestEnv.Execute("UPDATE DisplayMatrix SET DisplayType = 0 WHERE ModeID = 6 AND ParamID = 1");
             try
             {
-                using (var dosator = new FormDosator(TestEnv.View(unit)))
+                var view = TestEnv.View(unit);
+                using (var dosator = new FormDosator(view))
                 using (var recipes = new FormRecipes())
                 {
                     dosator.Show();
@@ -103,6 +135,12 @@ namespace TaldaRa.Tests
                     var shown = UI.Find<Panel>(recipes, "pnlLiveData").Controls.Cast<Control>()
                         .Where(c => c.Tag != null && c.Visible).Select(c => (string)c.Tag).OrderBy(t => t, StringComparer.Ordinal);
                     Assert.Equal(new[] { "000", "005", "a000", "a005", "g000", "g005" }, shown);
+
+                    // A desired percentage set in the PLC shows after the next poll and refresh.
+                    SetRegister(plc, 102, 375);
+                    view.DataWorker.DoWork(null);
+                    UI.Click(recipes, "LiveRefreshTimer_Tick");
+                    Assert.Equal(3.75.ToString("N2"), UI.Find<TextBox>(recipes, "DesPerctxt").Text);
 
                     // The recipe button points the open recipe screen at this unit and its mode.
                     recipes.Owner = null;
@@ -117,6 +155,7 @@ namespace TaldaRa.Tests
             }
             finally
             {
+                plc.Dispose();
                 TestEnv.Execute("UPDATE DisplayMatrix SET DisplayType = 1 WHERE ModeID = 6 AND ParamID = 1");
             }
         }

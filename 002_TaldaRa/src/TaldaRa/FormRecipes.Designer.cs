@@ -6,6 +6,7 @@ namespace TaldaRa
     {
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.BindingSource machDataBS;
+        private System.Windows.Forms.Timer LiveRefreshTimer;
         private System.Windows.Forms.Label Desperclbl;
         private System.Windows.Forms.Label ShotWlbl;
         private System.Windows.Forms.TextBox DesPerctxt;
@@ -104,6 +105,7 @@ namespace TaldaRa
             this.label6 = new System.Windows.Forms.Label();
             this.RecipeName = new System.Windows.Forms.TextBox();
             this.displayMatrixTableAdapter = new TaldaRa.TaldaRa_DBDataSetTableAdapters.DisplayMatrixTableAdapter();
+            this.LiveRefreshTimer = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.machDataBS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.screwBS)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.taldaRa_DBDataSet)).BeginInit();
@@ -513,6 +515,11 @@ namespace TaldaRa
             // displayMatrixTableAdapter
             // 
             this.displayMatrixTableAdapter.ClearBeforeFill = true;
+            // 
+            // LiveRefreshTimer
+            // 
+            this.LiveRefreshTimer.Enabled = true;
+            this.LiveRefreshTimer.Tick += new System.EventHandler(this.LiveRefreshTimer_Tick);
             // 
             // FormRecipes
             // 

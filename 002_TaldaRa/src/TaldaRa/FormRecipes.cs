@@ -16,6 +16,16 @@ namespace TaldaRa
         {
             InitializeComponent();
             Translate.Lang.ReplaceFormString(this, true);
+            LiveRefreshTimer.Interval = GV.ProductionRefresh;
+        }
+
+        /// <summary>
+        /// Reads the live values again: the bindings are not told of MachData's changes under Mono,
+        /// and the worker changes them on its own thread.
+        /// </summary>
+        private void LiveRefreshTimer_Tick(object sender, EventArgs e)
+        {
+            machDataBS.ResetBindings(false);
         }
         private void FormRecipes_Load(object sender, EventArgs e)
         {
