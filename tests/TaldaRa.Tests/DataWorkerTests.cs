@@ -123,9 +123,10 @@ namespace TaldaRa.Tests
     public class MainWindowTests
     {
         [Fact]
-        public void MainWindowPollsItsUnitsAndJoinsDualPairs()
+        public void MainWindowPollsItsUnitsJoinsDualPairsAndFollowsEditedUnits()
         {
             using (var plc = new PlcSim())
+            using (var plc2 = new PlcSim())
             {
                 int single = TestEnv.AddUnit(plc.Port);
                 int first = TestEnv.AddUnit(plc.Port, (int)GV.ModelType.TaldaRaDual);
@@ -144,11 +145,21 @@ namespace TaldaRa.Tests
                     Assert.Equal(1, views[single].MachData.ComStatus);
                     Assert.Equal(1, views[second].MachData.ComStatus);      // read through its partner
 
-                    var units = UI.Field<TaldaRa_DBDataSet>(UI.Field<PlcClientManager>(form, "plcClientManager"), "dataSet").PlcUnit;
-                    UI.Click(UI.Field<PlcClientManager>(form, "plcClientManager"), "btnStopLoop_Click");
+                    var manager = UI.Field<PlcClientManager>(form, "plcClientManager");
+                    var units = UI.Field<TaldaRa_DBDataSet>(manager, "dataSet").PlcUnit;
+                    UI.Click(manager, "btnStopLoop_Click");
                     units.FindByUnitNum(single).UnitDesc = "Renamed";
                     UI.Click(form, "saveUnitsToolStripMenuItem_Click");
                     Assert.Equal("Renamed", TestEnv.Scalar("SELECT UnitDesc FROM PlcUnit WHERE UnitNum = @u", "@u", single));
+
+                    // An unsaved Port edit, then Start: polling goes on, from the second PLC.
+                    plc2.SetRegister(102, 375);     // desired percentage 3.75
+                    units.FindByUnitNum(single).Port = plc2.Port;
+                    UI.Find<System.Windows.Forms.TabControl>(form, "tabControl").SelectedIndex = 1;
+                    UI.Find<System.Windows.Forms.Button>(manager, "btnStartLoop").PerformClick();
+                    for (int i = 0; i < 300 && views[single].MachData.SetPoint != 3.75; i++)
+                        System.Threading.Thread.Sleep(50);
+                    Assert.Equal(3.75, views[single].MachData.SetPoint, 3);
                 }
                 finally
                 {

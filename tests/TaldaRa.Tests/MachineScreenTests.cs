@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Reporting.WinForms;
-using Modbus.Device;
 using Xunit;
 
 namespace TaldaRa.Tests
@@ -35,14 +34,6 @@ namespace TaldaRa.Tests
             return form;
         }
 
-        /// <summary>Sets a holding register of the PLC (raw address), as the PLC's own panel would.</summary>
-        static void SetRegister(PlcSim plc, ushort register, ushort value)
-        {
-            using (var tcp = new System.Net.Sockets.TcpClient("127.0.0.1", plc.Port))
-            using (var master = ModbusIpMaster.CreateIp(tcp))
-                master.WriteSingleRegister(1, register, value);
-        }
-
         [Fact]
         public void ModeShowsThePlcsModeWhenNoneIsStoredAndFollowsIt()
         {
@@ -55,7 +46,7 @@ namespace TaldaRa.Tests
                     form.Show();
                     var mode = UI.Find<Label>(form, "lblMode");
                     Assert.Equal("Mode 1", mode.Text);
-                    SetRegister(plc, 101, 2);
+                    plc.SetRegister(101, 2);
                     view.DataWorker.DoWork(null);
                     UI.Click(form, "LiveRefreshTimer_Tick");
                     Assert.Equal("Mode 2", mode.Text);
@@ -137,7 +128,7 @@ namespace TaldaRa.Tests
                     Assert.Equal(new[] { "000", "005", "a000", "a005", "g000", "g005" }, shown);
 
                     // A desired percentage set in the PLC shows after the next poll and refresh.
-                    SetRegister(plc, 102, 375);
+                    plc.SetRegister(102, 375);
                     view.DataWorker.DoWork(null);
                     UI.Click(recipes, "LiveRefreshTimer_Tick");
                     Assert.Equal(3.75.ToString("N2"), UI.Find<TextBox>(recipes, "DesPerctxt").Text);

@@ -153,6 +153,14 @@ namespace TaldaRa.Tests
             }) { IsBackground = true }.Start();
         }
 
+        /// <summary>Sets a holding register (raw address), as the PLC's own panel would.</summary>
+        public void SetRegister(ushort register, ushort value)
+        {
+            using (var tcp = new System.Net.Sockets.TcpClient("127.0.0.1", Port))
+            using (var master = Modbus.Device.ModbusIpMaster.CreateIp(tcp))
+                master.WriteSingleRegister(1, register, value);
+        }
+
         public bool Wrote(string line)
         {
             for (int i = 0; i < 50; i++)

@@ -51,6 +51,7 @@ namespace TaldaRa
             }
 
             plcClientManager.StartLoop();
+            plcClientManager.Controls.Find("btnStartLoop", true)[0].Click += PlcClientManager_Started;
             pollThread = new Thread(PollUnits);
             pollThread.IsBackground = true;
             pollThread.Start();
@@ -59,6 +60,16 @@ namespace TaldaRa
         private static bool IsDual(DataWorker worker)
         {
             return worker.pur != null && !worker.pur.IsModelNull() && worker.pur.Model == (int)GV.ModelType.TaldaRaDual;
+        }
+
+        /// <summary>
+        /// The Units tab's Start rebuilds the clients from unsaved grid edits: each view and its
+        /// worker (a dual partner's too) then take the client built for their unit.
+        /// </summary>
+        private void PlcClientManager_Started(object sender, EventArgs e)
+        {
+            foreach (MachDataView view in flowLayoutPanel.Controls.OfType<MachDataView>())
+                view.Unit = view.DataWorker.Client = plcClientManager.Units.Find(u => u.UnitNum == view.Unit.UnitNum) ?? view.Unit;
         }
 
         private void PollUnits()
