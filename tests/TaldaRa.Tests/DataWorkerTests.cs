@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net.Sockets;
-using Modbus.Device;
 using Xunit;
 
 namespace TaldaRa.Tests
@@ -14,13 +12,6 @@ namespace TaldaRa.Tests
             worker.DoWork(null);
             Assert.Equal(1, worker.MachData.ComStatus);
             return worker;
-        }
-
-        static void SetCoil(PlcSim plc, ushort coil, bool value)
-        {
-            using (var tcp = new TcpClient("127.0.0.1", plc.Port))
-            using (var master = ModbusIpMaster.CreateIp(tcp))
-                master.WriteSingleCoil(1, coil, value);
         }
 
         [Fact]
@@ -51,7 +42,7 @@ namespace TaldaRa.Tests
                 var worker = Worker(plc);
                 const string open = "SELECT COUNT(*) FROM AlarmLog WHERE Machine_num = @u AND AlarmCode = 'G1' AND EndTime IS NULL";
                 const string closed = "SELECT COUNT(*) FROM AlarmLog WHERE Machine_num = @u AND AlarmCode = 'G1' AND EndTime IS NOT NULL";
-                SetCoil(plc, 40, true);
+                plc.SetCoil(40, true);
                 worker.DoWork(null);
                 Assert.True(worker.MachData.NoMaterAlm);
                 Assert.Equal(1L, TestEnv.Scalar(open, "@u", worker.UnitNum));
@@ -59,7 +50,7 @@ namespace TaldaRa.Tests
                 worker.DoWork(null);
                 Assert.Equal(1L, TestEnv.Scalar(open, "@u", worker.UnitNum));
 
-                SetCoil(plc, 40, false);
+                plc.SetCoil(40, false);
                 worker.DoWork(null);
                 Assert.Equal(0L, TestEnv.Scalar(open, "@u", worker.UnitNum));
                 Assert.Equal(1L, TestEnv.Scalar(closed, "@u", worker.UnitNum));

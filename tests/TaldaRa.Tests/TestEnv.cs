@@ -153,12 +153,16 @@ namespace TaldaRa.Tests
             }) { IsBackground = true }.Start();
         }
 
-        /// <summary>Sets a holding register (raw address), as the PLC's own panel would.</summary>
-        public void SetRegister(ushort register, ushort value)
+        /// <summary>Sets a holding register or a coil (raw address), as the PLC's own panel would.</summary>
+        public void SetRegister(ushort register, ushort value) => Write(master => master.WriteSingleRegister(1, register, value));
+
+        public void SetCoil(ushort coil, bool value) => Write(master => master.WriteSingleCoil(1, coil, value));
+
+        void Write(Action<Modbus.Device.ModbusIpMaster> write)
         {
             using (var tcp = new System.Net.Sockets.TcpClient("127.0.0.1", Port))
             using (var master = Modbus.Device.ModbusIpMaster.CreateIp(tcp))
-                master.WriteSingleRegister(1, register, value);
+                write(master);
         }
 
         public bool Wrote(string line)

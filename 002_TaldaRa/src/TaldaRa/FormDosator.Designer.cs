@@ -50,14 +50,13 @@ namespace TaldaRa
 
         /// <summary>
         /// Reads the live values and the mode again: the bindings are not told of MachData's changes
-        /// under Mono, and the worker changes them on its own thread. The mode is the stored one
-        /// (MachineParam) first, else the one the PLC reports, as in Feeder properties.
+        /// under Mono, and the worker changes them on its own thread. The mode is picked as in
+        /// Feeder properties.
         /// </summary>
         private void LiveRefreshTimer_Tick(object sender, System.EventArgs e)
         {
             machDataBS.ResetBindings(false);
-            int stored = modeBS.Find("ID", CurrentMachDataView.MachData.ModeID);
-            modeBS.Position = System.Math.Max(0, stored >= 0 ? stored : modeBS.Find("ModeIndex", CurrentMachDataView.MachData.Mode));
+            modeBS.Position = System.Math.Max(0, MachSettingsForm.ModeRowIndex(taldaRa_DBDataSet.Mode, CurrentMachDataView.MachData));
         }
 
         #region Windows Form Designer generated code

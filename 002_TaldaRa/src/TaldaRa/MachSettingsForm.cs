@@ -45,6 +45,15 @@ namespace TaldaRa
             }
         }
 
+        /// <summary>
+        /// The index of the unit's mode in a Mode table: the stored mode (MachineParam) first, else
+        /// the mode the PLC reports; -1 when neither is there.
+        /// </summary>
+        internal static int ModeRowIndex(DataTable modeTB, MachData md)
+        {
+            return modeTB.Rows.IndexOf(modeTB.Select("ID = " + md.ModeID).FirstOrDefault() ?? modeTB.Select("ModeIndex = " + md.Mode).FirstOrDefault());
+        }
+
         private void MachSettingsForm_Load(object sender, EventArgs e)
         {
             // Cavity and regrind do not apply to extrusion units (as in FormRecipes).
@@ -59,8 +68,7 @@ namespace TaldaRa
                 if (view == null)
                     return;
                 MachData md = view.MachData;
-                // The stored mode (MachineParam) first, else the mode the PLC reports.
-                cmbMode.SelectedIndex = modeTB.Rows.IndexOf(modeTB.Select("ID = " + md.ModeID).FirstOrDefault() ?? modeTB.Select("ModeIndex = " + md.Mode).FirstOrDefault());
+                cmbMode.SelectedIndex = ModeRowIndex(modeTB, md);
                 cmbAlarm.SelectedIndex = md.Alarm == 0 ? 0 : 1;
                 numScrew.Value = FormCavity.Fit(numScrew, md.Screw);
                 numMinWgt.Value = FormCavity.Fit(numMinWgt, md.MinWgt);
