@@ -82,6 +82,34 @@ namespace TaldaRa.Tests
         }
 
         [Fact]
+        public void UnitronicsWriteTakesItsOwnTypeScaleAndAddress()
+        {
+            var row = GV.registerTB.Select("Desc = 'Regrind %'")[0];   // generic: one register, two decimals, 141
+            using (var plc = new PlcSim())
+            {
+                int unit = TestEnv.AddUnit(plc.Port);
+                TestEnv.Execute("UPDATE PlcUnit SET PlcKind = 1 WHERE UnitNum = @u", "@u", unit);
+                row["AddrUni"] = 300;
+                row["TypeUni"] = 4;
+                row["WordLenUni"] = 1;
+                try
+                {
+                    var worker = TestEnv.View(unit).DataWorker;
+                    worker.MachData.WriteParamDesc = "Regrind %";
+                    worker.MachData.WriteValue = 12;
+                    worker.MachData.WriteToPlc = true;
+                    worker.DoWork(null);
+                    Assert.True(plc.Wrote("write reg 300 = 120"));
+                    Assert.True(plc.Wrote("write reg 301 = 0"));
+                }
+                finally
+                {
+                    row["AddrUni"] = row["TypeUni"] = row["WordLenUni"] = DBNull.Value;
+                }
+            }
+        }
+
+        [Fact]
         public void DroppedLinkGivesComStatus99()
         {
             DataWorker worker;
@@ -143,14 +171,21 @@ namespace TaldaRa.Tests
                     UI.Click(form, "saveUnitsToolStripMenuItem_Click");
                     Assert.Equal("Renamed", TestEnv.Scalar("SELECT UnitDesc FROM PlcUnit WHERE UnitNum = @u", "@u", single));
 
-                    // An unsaved Port edit, then Start: polling goes on, from the second PLC.
+                    // A Port edit still open in its grid row, then Start: polling goes on, from the
+                    // second PLC; File > Save units then writes the edit.
                     plc2.SetRegister(102, 375);     // desired percentage 3.75
-                    units.FindByUnitNum(single).Port = plc2.Port;
                     UI.Find<System.Windows.Forms.TabControl>(form, "tabControl").SelectedIndex = 1;
+                    var unitsBS = UI.Field<System.Windows.Forms.BindingSource>(manager, "plcUnitBS");
+                    unitsBS.Position = unitsBS.Find("UnitNum", single);
+                    var editedRow = (System.Data.DataRowView)unitsBS.Current;
+                    editedRow.BeginEdit();
+                    editedRow["Port"] = plc2.Port;
                     UI.Find<System.Windows.Forms.Button>(manager, "btnStartLoop").PerformClick();
                     for (int i = 0; i < 300 && views[single].MachData.SetPoint != 3.75; i++)
                         System.Threading.Thread.Sleep(50);
                     Assert.Equal(3.75, views[single].MachData.SetPoint, 3);
+                    UI.Click(form, "saveUnitsToolStripMenuItem_Click");
+                    Assert.Equal(plc2.Port, TestEnv.Scalar("SELECT Port FROM PlcUnit WHERE UnitNum = @u", "@u", single));
                 }
                 finally
                 {

@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using Microsoft.Reporting.WinForms;
@@ -69,6 +71,18 @@ namespace TaldaRa.Tests
                 UI.Click(form, "ChartRepaintTimer_Tick");
                 Assert.Equal(new[] { 13.0, 11.0 }, Speeds(form));
                 Assert.Equal(6, WindowHours(form), 3);
+
+                // A fill that fails once (the database out of reach) leaves the chart as it was.
+                var logTA = UI.Field<TaldaRa_DBDataSetTableAdapters.MachinePLCDataLogTableAdapter>(form, "MachinePLCDataLogTA");
+                var connection = logTA.GetType().GetProperty("Connection", BindingFlags.Instance | BindingFlags.NonPublic);
+                object reachable = connection.GetValue(logTA);
+                connection.SetValue(logTA, new SqlConnection());
+                UI.Click(form, "ChartRepaintTimer_Tick");
+                Assert.Equal(new[] { 13.0, 11.0 }, Speeds(form));
+                connection.SetValue(logTA, reachable);
+                UI.Click(form, "ChartRepaintTimer_Tick");
+                Assert.Equal(new[] { 13.0, 11.0 }, Speeds(form));
+
                 GV.GraphDefinitionTime = true;      // GenInfo Graph/TimeMeasureMinutes: the 2-hour window
                 try
                 {

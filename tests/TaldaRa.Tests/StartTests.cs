@@ -57,6 +57,14 @@ namespace TaldaRa.Tests
             Assert.Equal("second", GV.ReadGlobalValue("Test", "Text", "none"));
             Assert.Equal(7, GV.ReadGlobalValue("Test", "Missing", 7));
             Assert.Equal(-1, GV.ReadGlobalValue("Test", "Text", -1));
+
+            // Intervals an earlier run saved are read on this run's first read.
+            GV.WriteGlobalValue("Settings", "SaveInterval", "30000");
+            GV.WriteGlobalValue("Settings", "NumberOfCycles", "5");
+            GV.WriteGlobalValue("Settings", "DataLogInterval", "240000");
+            Assert.Equal(30000, GV.TimerInterval);
+            Assert.Equal(5, GV.NumberOfCycles);
+            Assert.Equal(240000, GV.DataLogInterval);
         }
 
         [Fact]

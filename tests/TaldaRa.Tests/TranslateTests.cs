@@ -97,6 +97,35 @@ namespace TaldaRa.Tests
         }
 
         [Fact]
+        public void GsKeepsWorkingOnAnEnglishOnlyOrUnreadableDictionary()
+        {
+            string file = Path.Combine(Application.StartupPath, "lang.xml"), saved = File.ReadAllText(file), before = Lang.CurrentLanguage;
+            var made = new System.Collections.Generic.List<Lang>();     // kept alive: their finalizers save the dictionary
+            try
+            {
+                // A first start with the local language off writes a dictionary of Key and English only.
+                File.Delete(file);
+                Lang.LOCALLANGUAGE = false;
+                made.Add(new Lang());
+                Assert.Equal(2, Keys.Columns.Count);
+                string key = "English only " + Guid.NewGuid();
+                Assert.Equal(key, Lang.Gs(key));
+                Assert.Equal(key, Keys.Rows.Find(key)["en"]);
+
+                File.WriteAllText(file, "not a dictionary");
+                made.Add(new Lang());
+                Assert.Equal("Caption", Lang.Gs("Caption"));
+            }
+            finally
+            {
+                File.WriteAllText(file, saved);
+                made.Add(new Lang());
+                Lang.SetLanguage(before);
+                GC.KeepAlive(made);
+            }
+        }
+
+        [Fact]
         public void HebrewTranslatesAndMirrorsAForm()
         {
             string before = Lang.CurrentLanguage, id = Guid.NewGuid().ToString();
@@ -118,6 +147,10 @@ namespace TaldaRa.Tests
                 item.DropDownItems.Add(new ToolStripSeparator());
                 var menu = new MenuStrip();
                 menu.Items.Add(item);
+                menu.Items.Add(new ToolStripSeparator());
+                var contextItem = new ToolStripMenuItem("Menu " + id);
+                var context = new ContextMenuStrip();
+                context.Items.AddRange(new ToolStripItem[] { new ToolStripSeparator(), contextItem });
                 using (var form = new Form { ClientSize = new Size(400, 300), Text = "Caption " + id })
                 {
                     form.Controls.AddRange(new Control[] { label, panel, menu });
@@ -131,6 +164,8 @@ namespace TaldaRa.Tests
                     Assert.Equal(DockStyle.Right, panel.Dock);
                     Assert.Equal("he Menu ", item.Text);
                     Assert.Equal(RightToLeft.Yes, item.RightToLeft);
+                    Lang.ReplaceFormString(context, true);
+                    Assert.Equal("he Menu ", contextItem.Text);
                 }
             }
             finally

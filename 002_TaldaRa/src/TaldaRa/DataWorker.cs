@@ -350,7 +350,7 @@ namespace TaldaRa
                 if (Addr == 0)
                     return;
 
-                switch (registerRow.Type)
+                switch (Type)
                 {
                     case 1:
                         Client.master.WriteSingleCoil(slaveId, ushort.Parse((Addr - addrOffset).ToString()),
@@ -359,14 +359,14 @@ namespace TaldaRa
                     case 2:
                         // This is the inverse of the read scaling. For example, 12.34 with WordLen
                         // 2 is sent as 1234. The cast to ushort drops any remaining fraction.
-                        if (registerRow.WordLen > 0)
-                            valueToWrite *= Math.Pow(10, registerRow.WordLen);
+                        if (WordLen > 0)
+                            valueToWrite *= Math.Pow(10, WordLen);
 
                         Client.master.WriteSingleRegister(slaveId, ushort.Parse((Addr - addrOffset).ToString()), (ushort)valueToWrite);
                         break;
                     case 3:
-                        if (registerRow.WordLen > 0)
-                            valueToWrite *= Math.Pow(10, registerRow.WordLen);
+                        if (WordLen > 0)
+                            valueToWrite *= Math.Pow(10, WordLen);
 
                         // The scaled value is written as IEEE single bits split into two words,
                         // low word first, as BitConverter produces them on a little-endian host.
@@ -381,8 +381,8 @@ namespace TaldaRa
                         Client.master.WriteMultipleRegisters(slaveId, ushort.Parse((Addr - addrOffset).ToString()), registers.ToArray());
                         break;
                     case 4:
-                        if (registerRow.WordLen > 0)
-                            valueToWrite *= Math.Pow(10, registerRow.WordLen);
+                        if (WordLen > 0)
+                            valueToWrite *= Math.Pow(10, WordLen);
 
                         value = (uint)valueToWrite;
                         byte[] farr = BitConverter.GetBytes(value);
@@ -392,7 +392,7 @@ namespace TaldaRa
                         registers.Add(dataWrite[0]);
                         registers.Add(dataWrite[1]);
 
-                        Client.master.WriteMultipleRegisters(slaveId, ushort.Parse((registerRow.Addr - 1).ToString()), registers.ToArray());
+                        Client.master.WriteMultipleRegisters(slaveId, ushort.Parse((Addr - addrOffset).ToString()), registers.ToArray());
                         break;
                 }
 

@@ -27,8 +27,8 @@ namespace TaldaRa
             Cursor = Cursors.WaitCursor;
 
             // The areas and series are captured before the Clear calls below so the same
-            // configured objects can be put back afterwards. The table is refilled while the chart
-            // holds no areas or series.
+            // configured objects can be put back afterwards. The table is refilled before they
+            // are cleared, so a failed fill leaves the chart as it was.
             ChartArea ca = (ChartArea)chart1.ChartAreas[0];
             ChartArea ca1 = (ChartArea)chart1.ChartAreas[1];
 
@@ -58,13 +58,12 @@ namespace TaldaRa
 
                     DateTime dTo = DateTime.Now;
 
+                    // Only rows in the window for the current unit number and its DualIndex
+                    // channel are loaded.
+                    MachinePLCDataLogTA.FillByFillTimeUnitNum(taldaRa_DBDataSet.MachinePLCDataLog, dFrom, dTo, CurrentMachDataView.Unit.UnitNum,CurrentMachDataView.DataWorker.DualIndex);
+
                     chart1.ChartAreas.Clear();
                     chart1.Series.Clear();
-
-                    // Only rows in the window for the current unit number and its DualIndex
-                    // channel are loaded. If this throws, the areas and series cleared above stay
-                    // off the chart until a later repaint succeeds.
-                    MachinePLCDataLogTA.FillByFillTimeUnitNum(taldaRa_DBDataSet.MachinePLCDataLog, dFrom, dTo, CurrentMachDataView.Unit.UnitNum,CurrentMachDataView.DataWorker.DualIndex);
 
                     chart1.ChartAreas.Add(ca);
                     chart1.ChartAreas.Add(ca1);
@@ -127,6 +126,7 @@ namespace TaldaRa
                     switch (ActualChartType)
                     {
                         case 0: // Rotation
+                            chart1.ChartAreas[1].Visible = false;
                             chart1.Series[2].Enabled = false;
                             break;
                         case 1: // Percentage:
@@ -177,10 +177,10 @@ namespace TaldaRa
                 {
                     try
                     {
+                        MachinePLCDataLogTA.FillByFillTimeUnitNum(taldaRa_DBDataSet.MachinePLCDataLog, dtFromDate.Value, dtToDate.Value, CurrentMachDataView.Unit.UnitNum,CurrentMachDataView.DataWorker.DualIndex);
+
                         chart1.ChartAreas.Clear();
                         chart1.Series.Clear();
-
-                        MachinePLCDataLogTA.FillByFillTimeUnitNum(taldaRa_DBDataSet.MachinePLCDataLog, dtFromDate.Value, dtToDate.Value, CurrentMachDataView.Unit.UnitNum,CurrentMachDataView.DataWorker.DualIndex);
 
                         chart1.ChartAreas.Add(ca);
                         chart1.ChartAreas.Add(ca1);
@@ -518,6 +518,7 @@ namespace TaldaRa
             if (frm != null)
             {
                 frm.UnitID = CurrentMachDataView.Unit.UnitNum;
+                frm.UnitKind = CurrentMachDataView.Unit.UnitKind;
                 frm.Show();
 
                 // For the open instance, Show does not block, so IsActive is read right after
@@ -538,8 +539,6 @@ namespace TaldaRa
                 using (frm = new MachSettingsForm())
                 {
                     frm.UnitID = CurrentMachDataView.Unit.UnitNum;
-                    // UnitKind is set only on a newly created settings form. The reused instance
-                    // keeps the kind it already had.
                     frm.UnitKind = CurrentMachDataView.Unit.UnitKind;
                     frm.ShowDialog();
                     // IsActive is read after the modal dialog closes but before the using block

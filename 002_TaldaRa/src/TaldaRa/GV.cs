@@ -60,9 +60,9 @@ namespace TaldaRa
         private static int _ExportDailyProdTimeIntervalMinute = -1;
         private static string _exportDailyProdFolderName;
 
-        private static int _TimerInterval = 20000;
-        private static int _NumberOfCycles = 3;
-        private static int _DataLogInterval = 120000;
+        private static int _TimerInterval = -1;
+        private static int _NumberOfCycles = -1;
+        private static int _DataLogInterval = -1;
         private static int _LogLevel = -1;
 
         private static int _DelayForWritingToPlc = -1;

@@ -81,13 +81,13 @@ namespace TaldaRa
 
         private int _Prodtatus; //0 wait, 1 process, 2 finished
         /// <summary>
-        /// DisplayProcessColor and ProdStatusDesc are both derived from this value. This setter
-        /// re-announces DisplayProcessColor so a bound colour repaints when the stage changes.
+        /// DisplayProcessColor and ProdStatusDesc are both derived from this value and ErrStatus.
+        /// Both setters re-announce them so a bound colour and text repaint when either changes.
         /// </summary>
-        public int ProdStatus { get { return _Prodtatus; } set { _Prodtatus = value; NotifyPropertyChanged("ProdStatus"); NotifyPropertyChanged("DisplayProcessColor"); } }
+        public int ProdStatus { get { return _Prodtatus; } set { _Prodtatus = value; NotifyPropertyChanged("ProdStatus"); NotifyPropertyChanged("DisplayProcessColor"); NotifyPropertyChanged("ProdStatusDesc"); } }
 
         private int _ErrStatus;
-        public int ErrStatus { get { return _ErrStatus; } set { _ErrStatus = value; NotifyPropertyChanged("ErrStatus"); } }
+        public int ErrStatus { get { return _ErrStatus; } set { _ErrStatus = value; NotifyPropertyChanged("ErrStatus"); NotifyPropertyChanged("DisplayProcessColor"); NotifyPropertyChanged("ProdStatusDesc"); } }
 
         private string _ProdStatusDesc;
         /// <summary>
@@ -129,7 +129,7 @@ namespace TaldaRa
                 if (_ProdStatusDesc != value)
                 {
                     _ProdStatusDesc = value;
-                    NotifyPropertyChanged("LineStatusDesc");
+                    NotifyPropertyChanged("ProdStatusDesc");
                 }
             }
         }

@@ -157,13 +157,14 @@ namespace TaldaRa
         /// </summary>
         public void StartLoop()
         {
-            // Unsaved grid edits are accepted in memory and the clients rebuilt from them. They
-            // are not written to the database; only SaveToDB does that.
+            // The grid row being edited is committed first, then the clients are rebuilt from an
+            // accepted copy of the unsaved edits. The edits stay pending, so SaveToDB writes them.
+            plcUnitBS.EndEdit();
             if (this.dataSet.PlcUnit.GetChanges() != null)
             {
-                plcUnitBS.EndEdit();
-                dataSet.AcceptChanges();
-                this.FillListFromDbTable(dataSet.PlcUnit);
+                TaldaRa_DBDataSet.PlcUnitDataTable edited = (TaldaRa_DBDataSet.PlcUnitDataTable)dataSet.PlcUnit.Copy();
+                edited.AcceptChanges();
+                this.FillListFromDbTable(edited);
             }
 
             for (int i = 0; i < _units.Count; i++)

@@ -107,8 +107,9 @@ namespace TaldaRa
                     return true;
                 }
             }
-            catch (SqlException) // not connected
+            catch (SqlException ex) // not connected
             {
+                GV.LogError(ex);
                 success = true;
                 return false;
             }

@@ -256,7 +256,7 @@ namespace Translate
             if (control is ContextMenuStrip)
             {
                 var results = ((ContextMenuStrip)control).Items;
-                foreach (ToolStripMenuItem item in results)
+                foreach (ToolStripMenuItem item in results.OfType<ToolStripMenuItem>())
                 {
                     ReplaceMenuStripString(item);
                 }
@@ -265,7 +265,7 @@ namespace Translate
                 if (control is MenuStrip)
                 {
                     var results = ((MenuStrip)control).Items;
-                    foreach (ToolStripMenuItem item in results)
+                    foreach (ToolStripMenuItem item in results.OfType<ToolStripMenuItem>())
                     {
                         ReplaceMenuStripString(item);
                     }
@@ -373,6 +373,9 @@ namespace Translate
             // return if key is not a string for translation (i.e. number)
             if (!IsTranslatedString(key)) return key;
 
+            // A dictionary that could not be loaded (no table or no key) translates nothing.
+            if (XMLDataSet.Tables["keys"] == null || XMLDataSet.Tables["keys"].PrimaryKey.Length == 0) return key;
+
             DataRow foundRow = (DataRow)XMLDataSet.Tables["keys"].Rows.Find(key);
             if (foundRow != null)
             {
@@ -398,9 +401,9 @@ namespace Translate
                 }
             }
 
-            // A missing key is added with its own text as the value of the next two columns.
-            // Adding three values needs at least three columns, and this call is not inside a try.
-            XMLDataSet.Tables["keys"].Rows.Add(new object[] { key, key, key });
+            // A missing key is added with its own text as the value of the next two columns, or
+            // of the one there is in a dictionary with only Key and English.
+            XMLDataSet.Tables["keys"].Rows.Add(new object[] { key, key, key }.Take(XMLDataSet.Tables["keys"].Columns.Count).ToArray());
             // New keys reach the file only through SaveDictionaryToXML or the finalizer.
             _IsModified = true;
             return key;
