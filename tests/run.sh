@@ -18,7 +18,7 @@ if [ -z "${DISPLAY:-}" ]; then
 fi
 
 # Port 14333 is the one tests/TaldaRa.Tests/App.config names.
-{ cat 002_TaldaRa/src/TaldaRa/Database/TaldaRa_DB.sql
+{ cat TaldaRa/src/TaldaRa/Database/TaldaRa_DB.sql
   printf "\nGO\nINSERT INTO [TUser] ([UserName], [Password], [UserKind]) VALUES (N'tester', N'tester', 1)\nGO\n"; } > "$tmp/init.sql"
 dotnet stubs/SqlServer/bin/Release/net10.0/SqlServer.dll --port 14333 --db "$tmp/test.db" --init "$tmp/init.sql" > "$tmp/sqlserver.log" 2>&1 &
 pids+=($!)
