@@ -178,7 +178,7 @@ namespace TaldaRa
             }
             catch (Exception ex)
             {
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
                 GV.LogError(ex);
             }
 
@@ -455,7 +455,7 @@ namespace TaldaRa
             }
             catch (Exception ex)
             {
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
                 GV.LogMsg("WriteToPlc ERROR: paramDesc= " + paramDesc + ", valueToWrite= " + valueToWrite.ToString() + ": " + ex.Message);
             }
         }
@@ -467,7 +467,7 @@ namespace TaldaRa
             }
             catch (Exception ex)
             {
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
             }
         }
 
@@ -479,7 +479,7 @@ namespace TaldaRa
             }
             catch (Exception ex)
             {
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
             }
         }
 
@@ -488,19 +488,19 @@ namespace TaldaRa
         /// Numbers of 20000 and above are taken as already absolute and shifted down by one.
         /// Otherwise the result is 2n+1 plus hex 7000; for example, 10 gives 21 + 28672 = 28693.
         /// </summary>
-        private ushort ConvertToUnitronicsAddress(int iAdress)
+        private ushort ConvertToUnitronicsAddress(int address)
         {
             try
             {
-                if (iAdress == 23)
+                if (address == 23)
                     return 32815;
 
-                if (iAdress >= 20000)
+                if (address >= 20000)
                 {
-                    return (ushort)(iAdress - 1);
+                    return (ushort)(address - 1);
                 }
 
-                int ival = (2 * iAdress) + 1;
+                int ival = (2 * address) + 1;
                 string stringVal = ival.ToString("X");
                 ival = 7000 + int.Parse(stringVal, System.Globalization.NumberStyles.HexNumber);
 
@@ -511,7 +511,7 @@ namespace TaldaRa
             }
             catch(Exception ex)
             {
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
                 GV.LogError(ex);
                 return 0;
             }
@@ -523,16 +523,16 @@ namespace TaldaRa
         /// Numbers of 20000 and above are returned minus one. Any failure, including a result above
         /// 65535, yields 0.
         /// </summary>
-        private ushort ConvertToUnitronicsAddressForFloat(int iAdress)
+        private ushort ConvertToUnitronicsAddressForFloat(int address)
         {
             try
             {
-                if (iAdress >= 20000)
+                if (address >= 20000)
                 {
-                    return (ushort)(iAdress - 1);
+                    return (ushort)(address - 1);
                 }
 
-                int ival = (2 * iAdress) - 1;
+                int ival = (2 * address) - 1;
                 string stringVal = ival.ToString("X");
                 ival = 4000 + int.Parse(stringVal, System.Globalization.NumberStyles.HexNumber);
 
@@ -544,7 +544,7 @@ namespace TaldaRa
             }
             catch (Exception ex)
             {
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
                 GV.LogError(ex);
                 return 0;
             }
@@ -961,7 +961,7 @@ namespace TaldaRa
                             if (OnUpdatePlcData != null)
                                 OnUpdatePlcData();
 
-                            ErrorOccured(ex);
+                            ErrorOccurred(ex);
                             return;
                         }
                     }
@@ -1493,7 +1493,7 @@ namespace TaldaRa
             }
             catch (Exception ex)
             {
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
                 GV.LogError(ex);
             }
         }
@@ -1969,7 +1969,7 @@ namespace TaldaRa
             }
             catch (Exception ex)
             {
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
                 GV.LogError(ex);
             }
         }
@@ -1979,7 +1979,7 @@ namespace TaldaRa
         /// <summary>
         /// This is one scan for the unit. It reconnects if needed, performs pending writes, picks
         /// the register set, reads it, and saves. A socket error with code 10060 only marks the
-        /// link as lost, without raising ErrorOccured.
+        /// link as lost, without raising ErrorOccurred.
         /// </summary>
         public void DoWork(object o)
         {
@@ -2158,7 +2158,7 @@ namespace TaldaRa
                 }
 
                 GV.LogError(ex);
-                ErrorOccured(ex);
+                ErrorOccurred(ex);
             }
         }
 

@@ -13,7 +13,7 @@ namespace TaldaRa
 
         public event OnErrorDelegate OnError;
 
-        protected void ErrorOccured(Exception ex)
+        protected void ErrorOccurred(Exception ex)
         {
             if (OnError != null)
                 OnError(this, ex.Message);

@@ -31,10 +31,10 @@ namespace TaldaRa
         private static TaldaRa_DBDataSet _sqlDataSet = new TaldaRa_DBDataSet();
         public static User ActiveUser;
         private static TaldaRa_DBDataSet.GenInfoDataTable _GenInfoDT = new TaldaRa_DBDataSet.GenInfoDataTable();
-        private static string _C0NNECTION_STRING_NAME = "TaldaRa.Properties.Settings.TaldaRa_DBConnectionString";
+        private static string _CONNECTION_STRING_NAME = "TaldaRa.Properties.Settings.TaldaRa_DBConnectionString";
         private static Configuration _AppConfig = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
         private static ConnectionStringsSection _ConnectionStringsSection = _AppConfig.ConnectionStrings;
-        private static ConnectionStringSettings _ConnectionStringSettings = _ConnectionStringsSection.ConnectionStrings[_C0NNECTION_STRING_NAME];
+        private static ConnectionStringSettings _ConnectionStringSettings = _ConnectionStringsSection.ConnectionStrings[_CONNECTION_STRING_NAME];
         private static string _strSqlConnection;
         private static DataSetModbus dataSet = new DataSetModbus();
 
@@ -45,8 +45,8 @@ namespace TaldaRa
         public static DataSetModbus.RegisterDataTable registerTB;
         public static int MaxType = 0;
         private static int _Testing = -1;
-        private static string _C0Servername = string.Empty;
-        private static string _c0DBAccessMode = string.Empty;
+        private static string _ServerName = string.Empty;
+        private static string _DBAccessMode = string.Empty;
         private static int _plantID = -1;
         private static string _plantName = "";
         public static bool bClosing = false;
@@ -377,7 +377,7 @@ namespace TaldaRa
                 _strSqlConnection = value;
                 if (_ConnectionStringSettings == null)
                 {
-                    _ConnectionStringSettings = new ConnectionStringSettings(_C0NNECTION_STRING_NAME, value, "System.Data.SqlClient");
+                    _ConnectionStringSettings = new ConnectionStringSettings(_CONNECTION_STRING_NAME, value, "System.Data.SqlClient");
                     _ConnectionStringsSection.ConnectionStrings.Add(_ConnectionStringSettings);
                     _AppConfig.Save(ConfigurationSaveMode.Full);
                 }

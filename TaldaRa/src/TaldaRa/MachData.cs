@@ -79,12 +79,12 @@ namespace TaldaRa
         private int _MachUnitID;
         public int MachUnitID { get { return _MachUnitID; } set { _MachUnitID = value; NotifyPropertyChanged("MachUnitID"); } }
 
-        private int _Prodtatus; //0 wait, 1 process, 2 finished
+        private int _ProdStatus; //0 wait, 1 process, 2 finished
         /// <summary>
         /// DisplayProcessColor and ProdStatusDesc are both derived from this value and ErrStatus.
         /// Both setters re-announce them so a bound colour and text repaint when either changes.
         /// </summary>
-        public int ProdStatus { get { return _Prodtatus; } set { _Prodtatus = value; NotifyPropertyChanged("ProdStatus"); NotifyPropertyChanged("DisplayProcessColor"); NotifyPropertyChanged("ProdStatusDesc"); } }
+        public int ProdStatus { get { return _ProdStatus; } set { _ProdStatus = value; NotifyPropertyChanged("ProdStatus"); NotifyPropertyChanged("DisplayProcessColor"); NotifyPropertyChanged("ProdStatusDesc"); } }
 
         private int _ErrStatus;
         public int ErrStatus { get { return _ErrStatus; } set { _ErrStatus = value; NotifyPropertyChanged("ErrStatus"); NotifyPropertyChanged("DisplayProcessColor"); NotifyPropertyChanged("ProdStatusDesc"); } }
@@ -102,7 +102,7 @@ namespace TaldaRa
                 // with ProdStatus 1 reads "ERROR!", not "PROCESS". Stage values outside 0 to 2
                 // read "XXXX".
                 if (ErrStatus == 0)
-                    switch (_Prodtatus)
+                    switch (_ProdStatus)
                     {
                         case 0:
                             _ProdStatusDesc = "WAIT";
@@ -145,7 +145,7 @@ namespace TaldaRa
             get
             {
                 if (ErrStatus == 0)
-                    switch (_Prodtatus)
+                    switch (_ProdStatus)
                     {
                         case 0:
                             _DisplayProcessColor = System.Drawing.Color.WhiteSmoke;

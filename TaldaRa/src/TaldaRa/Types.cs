@@ -15,7 +15,7 @@ namespace TaldaRa
     /// Values are explicit and non-contiguous, so code that stores or compares these as integers
     /// relies on Stoped staying 10; inserting a state must not renumber the existing ones.
     /// </summary>
-    public enum PocessStatusType : int
+    public enum ProcessStatusType : int
     {
         Wait = 0,
         WOrderErr = 1,
