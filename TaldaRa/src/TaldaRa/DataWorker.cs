@@ -161,7 +161,7 @@ namespace TaldaRa
                 {
                     puta.FillByUnitNum(plcUnitTB, _MachData.MachineNum);
                 }
-                pur = (TaldaRa_DBDataSet.PlcUnitRow)plcUnitTB.FindByUnitNum(_MachData.MachineNum);
+                pur = plcUnitTB.FindByUnitNum(_MachData.MachineNum);
 
                 TaldaRa_DBDataSet.ModeFromMachineParamDataTable mfmpTB = new TaldaRa_DBDataSet.ModeFromMachineParamDataTable();
                 using (TaldaRa_DBDataSetTableAdapters.ModeFromMachineParamTableAdapter mfmpTA = new TaldaRa_DBDataSetTableAdapters.ModeFromMachineParamTableAdapter())
@@ -385,10 +385,10 @@ namespace TaldaRa
                             valueToWrite *= Math.Pow(10, WordLen);
 
                         value = (uint)valueToWrite;
-                        byte[] farr = BitConverter.GetBytes(value);
+                        byte[] valueBytes = BitConverter.GetBytes(value);
                         ushort[] dataWrite = new ushort[2];
-                        dataWrite[0] = BitConverter.ToUInt16(farr, 0);
-                        dataWrite[1] = BitConverter.ToUInt16(farr, 2);
+                        dataWrite[0] = BitConverter.ToUInt16(valueBytes, 0);
+                        dataWrite[1] = BitConverter.ToUInt16(valueBytes, 2);
                         registers.Add(dataWrite[0]);
                         registers.Add(dataWrite[1]);
 
@@ -475,7 +475,7 @@ namespace TaldaRa
         {
             try
             {
-                Client.master.WriteSingleRegister(1, 420, 2);
+                Client.master.WriteSingleRegister(slaveId, 420, 2);
             }
             catch (Exception ex)
             {
@@ -502,7 +502,6 @@ namespace TaldaRa
 
                 int ival = (2 * address) + 1;
                 string stringVal = ival.ToString("X");
-                ival = 7000 + int.Parse(stringVal, System.Globalization.NumberStyles.HexNumber);
 
                 int iFirst = int.Parse(stringVal, System.Globalization.NumberStyles.HexNumber);
                 int iSec = int.Parse("7000", System.Globalization.NumberStyles.HexNumber);
@@ -534,13 +533,11 @@ namespace TaldaRa
 
                 int ival = (2 * address) - 1;
                 string stringVal = ival.ToString("X");
-                ival = 4000 + int.Parse(stringVal, System.Globalization.NumberStyles.HexNumber);
 
                 BigInteger bi1 = BigInteger.Parse(stringVal, System.Globalization.NumberStyles.HexNumber);
                 BigInteger bi2 = BigInteger.Parse("4000", System.Globalization.NumberStyles.HexNumber);
-                BigInteger stringRes = BigInteger.Add(bi1, bi2);
-                ushort ushort1 = ushort.Parse(stringRes.ToString());
-                 return ushort1;
+                BigInteger sum = BigInteger.Add(bi1, bi2);
+                return ushort.Parse(sum.ToString());
             }
             catch (Exception ex)
             {
@@ -561,8 +558,6 @@ namespace TaldaRa
                     return;
                 }
 
-                char[] charsToTrim = new char[8];
-                char[] charsToTrimM = new char[20];
                 string ip = GV.HostPart;
                 int index = ip.LastIndexOf('.');
                 if (index == -1)
@@ -592,7 +587,7 @@ namespace TaldaRa
                     int addrOffset = 0;
                     RegAsciiValue = string.Empty;
 
-                    ushort uval = 0;
+                    ushort readAddress = 0;
                     try
                     {
                         // The read pass is abandoned as soon as an operator write is pending. The
@@ -861,21 +856,21 @@ namespace TaldaRa
                                 switch ((GV.PlcKindType)pur.PlcKind)
                                 {
                                     case GV.PlcKindType.Fatek:
-                                        uval = ushort.Parse((Addr - 1).ToString());
+                                        readAddress = ushort.Parse((Addr - 1).ToString());
                                         break;
                                     case GV.PlcKindType.Unitronics:
 
                                         // The dual model stores the address ready to use. Other
                                         // Unitronics models need the float address mapping.
                                         if (pur.Model != (int)GV.ModelType.TaldaRaDual)
-                                            uval = (ushort)(this.ConvertToUnitronicsAddressForFloat(Addr) - 1);
+                                            readAddress = (ushort)(this.ConvertToUnitronicsAddressForFloat(Addr) - 1);
                                         else
-                                            uval = ushort.Parse(Addr.ToString());
+                                            readAddress = ushort.Parse(Addr.ToString());
 
                                         break;
                                 }
 
-                                registers = Client.master.ReadHoldingRegisters(slaveId, uval, 2);
+                                registers = Client.master.ReadHoldingRegisters(slaveId, readAddress, 2);
 
                                 switch ((GV.PlcKindType)pur.PlcKind)
                                 {
@@ -903,18 +898,18 @@ namespace TaldaRa
                                 switch ((GV.PlcKindType)pur.PlcKind)
                                 {
                                     case GV.PlcKindType.Fatek:
-                                        uval = ushort.Parse((Addr - 1).ToString());
+                                        readAddress = ushort.Parse((Addr - 1).ToString());
                                         break;
                                     case GV.PlcKindType.Unitronics:
 
                                         if (pur.Model != (int)GV.ModelType.TaldaRaDual)
-                                            uval = this.ConvertToUnitronicsAddress(Addr);
+                                            readAddress = this.ConvertToUnitronicsAddress(Addr);
                                         else
-                                            uval = ushort.Parse(Addr.ToString());
+                                            readAddress = ushort.Parse(Addr.ToString());
 
                                         break;
                                 }
-                                registers = Client.master.ReadHoldingRegisters(slaveId, uval, 2);
+                                registers = Client.master.ReadHoldingRegisters(slaveId, readAddress, 2);
 
                                 value = Modbus.Utility.ModbusUtility.GetUInt32(registers[1], registers[0]);
                                 RegValue = (int)value;
@@ -929,9 +924,9 @@ namespace TaldaRa
                                 // is removed, and names containing special characters are
                                 // discarded as empty.
                                 byte[] bytes = ModbusUtility.GetAsciiBytes(registers);
-                                string sbs = Encoding.UTF8.GetString(bytes);
+                                string hexText = Encoding.UTF8.GetString(bytes);
 
-                                RegAsciiValue = FromHexString(sbs).Replace("\0", string.Empty);
+                                RegAsciiValue = FromHexString(hexText).Replace("\0", string.Empty);
                                 if (GV.HasSpecialChars(RegAsciiValue))
                                     RegAsciiValue = string.Empty;
                                 break;
@@ -939,12 +934,12 @@ namespace TaldaRa
                                 RegValue = 0.0;
                                 break;
                         }
-                        GV.LogMsg("UnitNum=" + this.UnitNum.ToString() + ", UnitDesc=" + this.Client.UnitDesc + ", Addr=" + Addr.ToString() + ", RegDesc=" + RegDesc + ", Type=" + Type.ToString() + ", iValue=" + uval.ToString() + (Type == 5 ? ", RegAsciiValue=" + RegAsciiValue:", value=" + value.ToString() + ", RegValue = " + RegValue.ToString()), GV.LogLevelType.LOG_LEVEL_DEBUG_RTIME);
+                        GV.LogMsg("UnitNum=" + this.UnitNum.ToString() + ", UnitDesc=" + this.Client.UnitDesc + ", Addr=" + Addr.ToString() + ", RegDesc=" + RegDesc + ", Type=" + Type.ToString() + ", iValue=" + readAddress.ToString() + (Type == 5 ? ", RegAsciiValue=" + RegAsciiValue:", value=" + value.ToString() + ", RegValue = " + RegValue.ToString()), GV.LogLevelType.LOG_LEVEL_DEBUG_RTIME);
 
                     }
                     catch (Exception ex)
                     {
-                        GV.LogMsg("UnitNum=" + this.UnitNum.ToString() + ", UnitDesc=" + this.Client.UnitDesc + ", Addr=" + Addr.ToString() + ", RegDesc=" + RegDesc + ", Type=" + Type.ToString() + ", iValue=" + uval.ToString() + (Type == 5 ? ", RegAsciiValue=" + RegAsciiValue : ", value=" + value.ToString() + ", RegValue = " + RegValue.ToString()) + ": ERROR !!", GV.LogLevelType.LOG_LEVEL_ERROR);
+                        GV.LogMsg("UnitNum=" + this.UnitNum.ToString() + ", UnitDesc=" + this.Client.UnitDesc + ", Addr=" + Addr.ToString() + ", RegDesc=" + RegDesc + ", Type=" + Type.ToString() + ", iValue=" + readAddress.ToString() + (Type == 5 ? ", RegAsciiValue=" + RegAsciiValue : ", value=" + value.ToString() + ", RegValue = " + RegValue.ToString()) + ": ERROR !!", GV.LogLevelType.LOG_LEVEL_ERROR);
                         GV.LogError(ex);
                         // Only these two exception kinds count as a lost link. ComStatus 99 makes
                         // the next DoWork rebuild the TCP client. Any other per-register failure
@@ -2095,7 +2090,7 @@ namespace TaldaRa
                     }
                     else
                     {
-                        if (Client.SamplingMode == 0 ||
+                        if (Client.SamplingMode == (int)GV.SampleMode.ModePeriod ||
                             pur.UnitKind == (int)GV.UnitKindType.Extrusion)
                             bSaveLog = !Client.SamplingActive ? false : DateTime.Now.Subtract(lastLogSampleTime).TotalMilliseconds >= Client.SamplingIntervalMilliseconds;
                         else // Intervals by cycles
@@ -2116,13 +2111,11 @@ namespace TaldaRa
                     }
 
                     GV.LogMsg("ReadAllModbus " +
-                        ((sampleType == GV.RegisterSampleType.REG_SAMPLE_ALWAYS) ? 
-                        sampleType.ToString() : sampleType.ToString()) + " in " + this.UnitNum.ToString(),
+                        sampleType.ToString() + " in " + this.UnitNum.ToString(),
                         sampleType == GV.RegisterSampleType.REG_SAMPLE_ALWAYS ? GV.LogLevelType.LOG_LEVEL_DEBUGPPP : GV.LogLevelType.LOG_LEVEL_DEBUG_RTIME);
                     ReadAllModbus(sampleType);
                     GV.LogMsg("ReadAllModbus " +
-                        ((sampleType == GV.RegisterSampleType.REG_SAMPLE_ALWAYS) ?
-                        sampleType.ToString() : sampleType.ToString()) + " out " + this.UnitNum.ToString(),
+                        sampleType.ToString() + " out " + this.UnitNum.ToString(),
                         sampleType == GV.RegisterSampleType.REG_SAMPLE_ALWAYS ? GV.LogLevelType.LOG_LEVEL_DEBUGPPP : GV.LogLevelType.LOG_LEVEL_DEBUG_RTIME);
 
                     // Channel 0 of a dual pair does the Modbus reading for both channels. CopyDual
