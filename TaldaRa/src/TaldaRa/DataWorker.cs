@@ -1514,10 +1514,10 @@ namespace TaldaRa
         /// <summary>
         /// Writes up to three kinds of record for one channel: the live row for the unit (when
         /// bSaveSample is set), a timestamped log row (when bSaveLog is set), and alarm start and
-        /// end rows for any alarm whose change flag is set. The MachData argument shadows the
-        /// field, so a dual worker can save its partner's data under the partner's channel number.
+        /// end rows for any alarm whose change flag is set. machData may be the partner's, so a
+        /// dual worker can save its partner's data under the partner's channel number.
         /// </summary>
-        private void SaveToDB(bool bSaveSample, bool bSaveLog, int ChannelNum, MachData _MachData)
+        private void SaveToDB(bool bSaveSample, bool bSaveLog, int ChannelNum, MachData machData)
         {
             try
             {
@@ -1527,43 +1527,43 @@ namespace TaldaRa
                     using (TaldaRa_DBDataSetTableAdapters.MachinePLCDataTableAdapter mpdTA = new TaldaRa_DBDataSetTableAdapters.MachinePLCDataTableAdapter())
                     {
                         mpdTA.UpdateByUnit(
-                            _MachData.ShWgt, //double? WgtControl_current_val,
-                            _MachData.ProdWgt, //long? WgtControl_product_weight,
-                            _MachData.SetPoint, //double? WgtControl_desired,
-                            _MachData.DesiredKgh, //double? DesiredKgh,
-                            _MachData.ActualPercentage, //double? WgtControl_Actual_Val,
-                            _MachData.ActualKgh, //double? WgtControl_Actual_Kgh,
-                            _MachData.HopperWgt, //double? WgtControl_hopper_val,
-                            _MachData.NoZeroSpeed, //double? Motor_speed,
-                            (long)_MachData.TotWgt, //long? Productivity_Total_Weight,
-                            _MachData.TotCycl, //long? Productivity_Total_Cycles,
-                            _MachData.TotTimeLbl, //string Productivity_Total_Time,
-                            _MachData.CyclTime, //double? Productivity_cycle_time,
-                            _MachData.DosingTime, //double? Productivity_zone_time,
-                            _MachData.ExtrFlow, //long? Productivity_extruder_flow,
-                            _MachData.RecipeNo, //int? RecipesAlarms_recipe_number,
-                            _MachData.RecipeName, //string RecipesAlarms_recipe_name,
-                            _MachData.NewDesirPerc, //double? RecipesAlarms_new_desir_percent,
-                            _MachData.OrigDesirPerc, //double? RecipesAlarms_orig_desir_percent,
-                            (double)_MachData.GramR, //double? Productivity_grams_revol,
-                            _MachData.Convergence, //bool? Productivity_convergence,
-                            _MachData.InjectTime, //double? WgtControl_Iniection_Time,
-                            (long)_MachData.LastShot, //long? WgtControl_Last_Shot,
-                            _MachData.LastSample, //long? Diagnostics_Last_Sample,
-                            _MachData.Pulses, //long? WgtControl_pulses,
-                            _MachData.AnalogInput, //long? WgtControl_Analog_Input,
-                            _MachData.PulsesFromEncoder, //int? WgtControl_pulses_for_encoder,
-                            _MachData.NoMaterAlm, //bool? AlarmCodes_no_mater_alarm,
-                            _MachData.SpeedOver100Alm, //bool? AlarmCodes_speed_over_100_alarm,
-                            _MachData.SpeedUnd1Alm, //bool? AlarmCodes_speed_under_1_alarm,
-                            _MachData.MinGrtMaxAlm, //bool? AlarmCodes_min_fill_greater_max_fill_alarm,
-                            _MachData.FeedDevAlm, //bool? AlarmCodes_feed_deviation_alarm,
-                            _MachData.CalibErrZero200Alm, //bool? AlarmCodes_calibr_err_zer_less_200_alarm,
-                            _MachData.CalibErrGainLowAlm, //bool? AlarmCodes_calibr_err_gain_low_alarm,
-                            _MachData.NoRotatAlm, //bool? AlarmCodes_no_rotation_alarm,
-                            _MachData.OutOfTolerAlm, //bool? AlarmCodes_out_of_tolerance_alarm,
-                            _MachData.MaterialNo,
-                            _MachData.MaterialName, _MachData.MachineNum);
+                            machData.ShWgt, //double? WgtControl_current_val,
+                            machData.ProdWgt, //long? WgtControl_product_weight,
+                            machData.SetPoint, //double? WgtControl_desired,
+                            machData.DesiredKgh, //double? DesiredKgh,
+                            machData.ActualPercentage, //double? WgtControl_Actual_Val,
+                            machData.ActualKgh, //double? WgtControl_Actual_Kgh,
+                            machData.HopperWgt, //double? WgtControl_hopper_val,
+                            machData.NoZeroSpeed, //double? Motor_speed,
+                            (long)machData.TotWgt, //long? Productivity_Total_Weight,
+                            machData.TotCycl, //long? Productivity_Total_Cycles,
+                            machData.TotTimeLbl, //string Productivity_Total_Time,
+                            machData.CyclTime, //double? Productivity_cycle_time,
+                            machData.DosingTime, //double? Productivity_zone_time,
+                            machData.ExtrFlow, //long? Productivity_extruder_flow,
+                            machData.RecipeNo, //int? RecipesAlarms_recipe_number,
+                            machData.RecipeName, //string RecipesAlarms_recipe_name,
+                            machData.NewDesirPerc, //double? RecipesAlarms_new_desir_percent,
+                            machData.OrigDesirPerc, //double? RecipesAlarms_orig_desir_percent,
+                            (double)machData.GramR, //double? Productivity_grams_revol,
+                            machData.Convergence, //bool? Productivity_convergence,
+                            machData.InjectTime, //double? WgtControl_Iniection_Time,
+                            (long)machData.LastShot, //long? WgtControl_Last_Shot,
+                            machData.LastSample, //long? Diagnostics_Last_Sample,
+                            machData.Pulses, //long? WgtControl_pulses,
+                            machData.AnalogInput, //long? WgtControl_Analog_Input,
+                            machData.PulsesFromEncoder, //int? WgtControl_pulses_for_encoder,
+                            machData.NoMaterAlm, //bool? AlarmCodes_no_mater_alarm,
+                            machData.SpeedOver100Alm, //bool? AlarmCodes_speed_over_100_alarm,
+                            machData.SpeedUnd1Alm, //bool? AlarmCodes_speed_under_1_alarm,
+                            machData.MinGrtMaxAlm, //bool? AlarmCodes_min_fill_greater_max_fill_alarm,
+                            machData.FeedDevAlm, //bool? AlarmCodes_feed_deviation_alarm,
+                            machData.CalibErrZero200Alm, //bool? AlarmCodes_calibr_err_zer_less_200_alarm,
+                            machData.CalibErrGainLowAlm, //bool? AlarmCodes_calibr_err_gain_low_alarm,
+                            machData.NoRotatAlm, //bool? AlarmCodes_no_rotation_alarm,
+                            machData.OutOfTolerAlm, //bool? AlarmCodes_out_of_tolerance_alarm,
+                            machData.MaterialNo,
+                            machData.MaterialName, machData.MachineNum);
                     }
                 }
 
@@ -1575,46 +1575,46 @@ namespace TaldaRa
                     {
                         mpdlTA.Insert(
                             DateTime.Now, //DateTime TimeStamp,
-                            _MachData.MachineNum, //int Machine_num,
+                            machData.MachineNum, //int Machine_num,
                             ChannelNum, //int ChannelNum,
-                            _MachData.ShWgt, //double? WgtControl_current_val,
-                            _MachData.ProdWgt, //long? WgtControl_product_weight,
-                            _MachData.SetPoint, //double? WgtControl_desired,
-                            _MachData.DesiredKgh, //double? DesiredKgh,
-                            _MachData.ActualPercentage, //double? WgtControl_Actual_Val,
-                            _MachData.ActualKgh, //double? WgtControl_Actual_Kgh,
-                            _MachData.HopperWgt, //double? WgtControl_hopper_val,
-                            _MachData.Speed, //double? Motor_speed,
-                            (long)_MachData.TotWgt, //long? Productivity_Total_Weight,
-                            _MachData.TotCycl, //long? Productivity_Total_Cycles,
-                            _MachData.TotTimeLbl, //string Productivity_Total_Time,
-                            _MachData.CyclTime, //double? Productivity_cycle_time,
-                            _MachData.DosingTime, //double? Productivity_zone_time,
-                            _MachData.ExtrFlow, //long? Productivity_extruder_flow,
-                            _MachData.RecipeNo, //int? RecipesAlarms_recipe_number,
-                            _MachData.RecipeName, //string RecipesAlarms_recipe_name,
-                            _MachData.NewDesirPerc, //double? RecipesAlarms_new_desir_percent,
-                            _MachData.OrigDesirPerc, //double? RecipesAlarms_orig_desir_percent,
-                            (double)_MachData.GramR, //double? Productivity_grams_revol,
-                            _MachData.Convergence, //bool? Productivity_convergence,
-                            _MachData.InjectTime, //double? WgtControl_Iniection_Time,
-                            (long)_MachData.LastShot, //long? WgtControl_Last_Shot,
-                            _MachData.LastSample, //long? Diagnostics_Last_Sample,
-                            _MachData.Pulses, //long? WgtControl_pulses,
-                            _MachData.AnalogInput, //long? WgtControl_Analog_Input,
-                            _MachData.PulsesFromEncoder, //int? WgtControl_pulses_for_encoder,
-                            _MachData.NoMaterAlm, //bool? AlarmCodes_no_mater_alarm,
-                            _MachData.SpeedOver100Alm, //bool? AlarmCodes_speed_over_100_alarm,
-                            _MachData.SpeedUnd1Alm, //bool? AlarmCodes_speed_under_1_alarm,
-                            _MachData.MinGrtMaxAlm, //bool? AlarmCodes_min_fill_greater_max_fill_alarm,
-                            _MachData.FeedDevAlm, //bool? AlarmCodes_feed_deviation_alarm,
-                            _MachData.CalibErrZero200Alm, //bool? AlarmCodes_calibr_err_zer_less_200_alarm,
-                            _MachData.CalibErrGainLowAlm, //bool? AlarmCodes_calibr_err_gain_low_alarm,
-                            _MachData.NoRotatAlm, //bool? AlarmCodes_no_rotation_alarm,
-                            _MachData.OutOfTolerAlm, //bool? AlarmCodes_out_of_tolerance_alarm,
-                            _MachData.MaterialNo,
-                            _MachData.MaterialName,
-                            (short)_MachData.Screw
+                            machData.ShWgt, //double? WgtControl_current_val,
+                            machData.ProdWgt, //long? WgtControl_product_weight,
+                            machData.SetPoint, //double? WgtControl_desired,
+                            machData.DesiredKgh, //double? DesiredKgh,
+                            machData.ActualPercentage, //double? WgtControl_Actual_Val,
+                            machData.ActualKgh, //double? WgtControl_Actual_Kgh,
+                            machData.HopperWgt, //double? WgtControl_hopper_val,
+                            machData.Speed, //double? Motor_speed,
+                            (long)machData.TotWgt, //long? Productivity_Total_Weight,
+                            machData.TotCycl, //long? Productivity_Total_Cycles,
+                            machData.TotTimeLbl, //string Productivity_Total_Time,
+                            machData.CyclTime, //double? Productivity_cycle_time,
+                            machData.DosingTime, //double? Productivity_zone_time,
+                            machData.ExtrFlow, //long? Productivity_extruder_flow,
+                            machData.RecipeNo, //int? RecipesAlarms_recipe_number,
+                            machData.RecipeName, //string RecipesAlarms_recipe_name,
+                            machData.NewDesirPerc, //double? RecipesAlarms_new_desir_percent,
+                            machData.OrigDesirPerc, //double? RecipesAlarms_orig_desir_percent,
+                            (double)machData.GramR, //double? Productivity_grams_revol,
+                            machData.Convergence, //bool? Productivity_convergence,
+                            machData.InjectTime, //double? WgtControl_Iniection_Time,
+                            (long)machData.LastShot, //long? WgtControl_Last_Shot,
+                            machData.LastSample, //long? Diagnostics_Last_Sample,
+                            machData.Pulses, //long? WgtControl_pulses,
+                            machData.AnalogInput, //long? WgtControl_Analog_Input,
+                            machData.PulsesFromEncoder, //int? WgtControl_pulses_for_encoder,
+                            machData.NoMaterAlm, //bool? AlarmCodes_no_mater_alarm,
+                            machData.SpeedOver100Alm, //bool? AlarmCodes_speed_over_100_alarm,
+                            machData.SpeedUnd1Alm, //bool? AlarmCodes_speed_under_1_alarm,
+                            machData.MinGrtMaxAlm, //bool? AlarmCodes_min_fill_greater_max_fill_alarm,
+                            machData.FeedDevAlm, //bool? AlarmCodes_feed_deviation_alarm,
+                            machData.CalibErrZero200Alm, //bool? AlarmCodes_calibr_err_zer_less_200_alarm,
+                            machData.CalibErrGainLowAlm, //bool? AlarmCodes_calibr_err_gain_low_alarm,
+                            machData.NoRotatAlm, //bool? AlarmCodes_no_rotation_alarm,
+                            machData.OutOfTolerAlm, //bool? AlarmCodes_out_of_tolerance_alarm,
+                            machData.MaterialNo,
+                            machData.MaterialName,
+                            (short)machData.Screw
                         );
                     }
                 }
@@ -1625,21 +1625,21 @@ namespace TaldaRa
                 // update the corresponding row to  endtime=now.
                 using (TaldaRa_DBDataSetTableAdapters.AlarmLogTableAdapter alTA = new TaldaRa_DBDataSetTableAdapters.AlarmLogTableAdapter())
                 {
-                    if (_MachData.FlagChngNoMaterAlm)
+                    if (machData.FlagChngNoMaterAlm)
                     {
                         // Each alarm code (G1 to G10) keeps its own open row per machine.
                         // FindMaxLogID returns a value only while such a row exists. A rise
                         // therefore inserts only when nothing is open, and a fall closes only an
                         // existing row, so repeated flags never create duplicate open rows.
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G1");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G1");
                         // No material alarm changed
-                        if (_MachData.NoMaterAlm)
+                        if (machData.NoMaterAlm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1662,20 +1662,20 @@ namespace TaldaRa
                         // The flag is cleared only after the database step has been attempted. An
                         // exception before this point leaves it set, and the transition is retried
                         // on the next save.
-                        _MachData.FlagChngNoMaterAlm = false;
+                        machData.FlagChngNoMaterAlm = false;
                     }
 
-                    if (_MachData.FlagChngSpeedOver100Alm)
+                    if (machData.FlagChngSpeedOver100Alm)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G2");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G2");
                         // Motor over 100% speed alarm changed
-                        if (_MachData.SpeedOver100Alm)
+                        if (machData.SpeedOver100Alm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1695,20 +1695,20 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngSpeedOver100Alm = false;
+                        machData.FlagChngSpeedOver100Alm = false;
                     }
 
-                    if (_MachData.FlagChngSpeedUnd1Alm)
+                    if (machData.FlagChngSpeedUnd1Alm)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G3");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G3");
                         // Motor under 1% speed alarm changed
-                        if (_MachData.SpeedUnd1Alm)
+                        if (machData.SpeedUnd1Alm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1728,20 +1728,20 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngSpeedUnd1Alm = false;
+                        machData.FlagChngSpeedUnd1Alm = false;
                     }
 
-                    if (_MachData.FlagChngMinGrtMaxAlm)
+                    if (machData.FlagChngMinGrtMaxAlm)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G4");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G4");
                         // Minimum fill is greater than the maximum fill alarm changed
-                        if (_MachData.MinGrtMaxAlm)
+                        if (machData.MinGrtMaxAlm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1761,20 +1761,20 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngMinGrtMaxAlm = false;
+                        machData.FlagChngMinGrtMaxAlm = false;
                     }
 
-                    if (_MachData.FlagChngFeedDevAlm)
+                    if (machData.FlagChngFeedDevAlm)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G5");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G5");
                         // Feeder deviation alarm changed
-                        if (_MachData.FeedDevAlm)
+                        if (machData.FeedDevAlm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1794,20 +1794,20 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngFeedDevAlm = false;
+                        machData.FlagChngFeedDevAlm = false;
                     }
 
-                    if (_MachData.FlagChngCalibErrZero200Alm)
+                    if (machData.FlagChngCalibErrZero200Alm)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G6");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G6");
                         // Calibration error, zero less than 200 alarm changed
-                        if (_MachData.CalibErrZero200Alm)
+                        if (machData.CalibErrZero200Alm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1827,20 +1827,20 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngCalibErrZero200Alm = false;
+                        machData.FlagChngCalibErrZero200Alm = false;
                     }
 
-                    if (_MachData.FlagChngCalibErrGainLowAlm)
+                    if (machData.FlagChngCalibErrGainLowAlm)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G7");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G7");
                         // Calibration error, gain too low alarm changed
-                        if (_MachData.CalibErrGainLowAlm)
+                        if (machData.CalibErrGainLowAlm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1860,20 +1860,20 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngCalibErrGainLowAlm = false;
+                        machData.FlagChngCalibErrGainLowAlm = false;
                     }
 
-                    if (_MachData.FlagChngNoRotatAlm)
+                    if (machData.FlagChngNoRotatAlm)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G8");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G8");
                         // No rotation alarm changed
-                        if (_MachData.NoRotatAlm)
+                        if (machData.NoRotatAlm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1893,20 +1893,20 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngNoRotatAlm = false;
+                        machData.FlagChngNoRotatAlm = false;
                     }
 
-                    if (_MachData.FlagChngOutOfTolerAlm)
+                    if (machData.FlagChngOutOfTolerAlm)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G9");
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G9");
                         // Out of tolerance alarm changed
-                        if (_MachData.OutOfTolerAlm)
+                        if (machData.OutOfTolerAlm)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1926,19 +1926,19 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngOutOfTolerAlm = false;
+                        machData.FlagChngOutOfTolerAlm = false;
                     }
 
-                    if (_MachData.FlagChngStopped)
+                    if (machData.FlagChngStopped)
                     {
-                        long? nLogID = (long?)alTA.FindMaxLogID((short)_MachData.MachineNum, "G10");
-                        if (_MachData.Stopped)
+                        long? nLogID = (long?)alTA.FindMaxLogID((short)machData.MachineNum, "G10");
+                        if (machData.Stopped)
                         {
                             // If is not exist, insert starttime = now and endtime = null
                             if (!nLogID.HasValue)
                             {
                                 alTA.Insert(
-                                (short)_MachData.MachineNum, //int Machine_num,
+                                (short)machData.MachineNum, //int Machine_num,
                                 (short)ChannelNum, //int ChannelNum,
                                 DateTime.Now, //DateTime TimeStamp,
                                 null, //DateTime EndTime,
@@ -1958,7 +1958,7 @@ namespace TaldaRa
                             }
                         }
 
-                        _MachData.FlagChngStopped = false;
+                        machData.FlagChngStopped = false;
                     }
                 }
             }
