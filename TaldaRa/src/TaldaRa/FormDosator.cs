@@ -39,7 +39,7 @@ namespace TaldaRa
 
             // The comp series is read and re-added only for Model 2. Other models bind just the
             // first three series.
-            if (pur.Model == 2)
+            if (pur.Model == (int)GV.ModelType.TaldaRaMicro)
                 srIntComp = (Series)chart1.Series[3];
 
             if (RealTimeBtn.Checked)
@@ -74,7 +74,7 @@ namespace TaldaRa
                     chart1.Series.Add(srIntActual);
                     chart1.Series.Add(srIntPerc);
 
-                    if (pur.Model == 2)
+                    if (pur.Model == (int)GV.ModelType.TaldaRaMicro)
                         chart1.Series.Add(srIntComp);
  
 
@@ -188,7 +188,7 @@ namespace TaldaRa
                         chart1.Series.Add(srIntRotation);
                         chart1.Series.Add(srIntActual);
                         chart1.Series.Add(srIntPerc);
-                        if (pur.Model == 2)
+                        if (pur.Model == (int)GV.ModelType.TaldaRaMicro)
                             chart1.Series.Add(srIntComp);
 
 

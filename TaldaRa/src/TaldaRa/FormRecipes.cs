@@ -37,7 +37,7 @@ namespace TaldaRa
             machDataBS.DataSource = CurrentMachDataView.MachData;
             displayMatrixTableAdapter.FillByMode(DisplayMatrixTB, ModeID);
             // The cavity and regrind switches are hidden when UnitKind is 2.
-            pnlSwitches.Visible = (CurrentMachDataView.MachData.UnitKind != 2);
+            pnlSwitches.Visible = (CurrentMachDataView.MachData.UnitKind != (int)GV.UnitKindType.Extrusion);
             int L = 10, T = 10, W, H;
             // The returned H places the sub panel just above the laid-out rows' bottom: H = 110
             // puts its Top at 105.
@@ -64,9 +64,9 @@ namespace TaldaRa
                 RecipeCode.Text = "";
             }
             // Material fields and the material button need both PlcKind 1 and MaterialSwitch on.
-            MaterialCode.Enabled = ((CurrentMachDataView.Unit.PlcKind == 1) && (CurrentMachDataView.MachData.MaterialSwitch));
-            MaterialName.Enabled = ((CurrentMachDataView.Unit.PlcKind == 1) && (CurrentMachDataView.MachData.MaterialSwitch));
-            btnMaterial.Enabled = ((CurrentMachDataView.Unit.PlcKind == 1) && (CurrentMachDataView.MachData.MaterialSwitch));
+            MaterialCode.Enabled = ((CurrentMachDataView.Unit.PlcKind == (int)GV.PlcKindType.Unitronics) && (CurrentMachDataView.MachData.MaterialSwitch));
+            MaterialName.Enabled = ((CurrentMachDataView.Unit.PlcKind == (int)GV.PlcKindType.Unitronics) && (CurrentMachDataView.MachData.MaterialSwitch));
+            btnMaterial.Enabled = ((CurrentMachDataView.Unit.PlcKind == (int)GV.PlcKindType.Unitronics) && (CurrentMachDataView.MachData.MaterialSwitch));
             if (MaterialCode.Enabled)
             {
                 if (MaterialCode.DataBindings.Count == 0)

@@ -55,16 +55,16 @@ namespace TaldaRa
             // Owner, its CurrentMachDataView and its pur must be set before the form loads.
             // UnitKind 1 and 2 choose the injection and extrusion layouts; any other value uses
             // the blow layout. Model 2 selects the Micro variant.
-            if (Owner.CurrentMachDataView.Unit.UnitKind == 1) // machine is Injection
+            if (Owner.CurrentMachDataView.Unit.UnitKind == (int)GV.UnitKindType.Injection) // machine is Injection
             {
-                if (Owner.pur.Model == 2)
+                if (Owner.pur.Model == (int)GV.ModelType.TaldaRaMicro)
                     this.reportViewer1.LocalReport.ReportEmbeddedResource = "TaldaRa.ReportFeederInjectionMicro.rdlc";
                 else
                     this.reportViewer1.LocalReport.ReportEmbeddedResource = "TaldaRa.ReportFeederInjection.rdlc";
             }
-            else if (Owner.CurrentMachDataView.Unit.UnitKind == 2) // machine is Extrusion
+            else if (Owner.CurrentMachDataView.Unit.UnitKind == (int)GV.UnitKindType.Extrusion) // machine is Extrusion
             {
-                if (Owner.pur.Model == 2)
+                if (Owner.pur.Model == (int)GV.ModelType.TaldaRaMicro)
                     this.reportViewer1.LocalReport.ReportEmbeddedResource = "TaldaRa.ReportFeederExtrusionMicro.rdlc";
                 else
                     this.reportViewer1.LocalReport.ReportEmbeddedResource = "TaldaRa.ReportFeederExtrusion.rdlc";

@@ -652,7 +652,7 @@ namespace TaldaRa
             get
             {
                 if (_LogLevel == -1)
-                    _LogLevel = ReadGlobalValue("Application", "LogLevel", 2);
+                    _LogLevel = ReadGlobalValue("Application", "LogLevel", (int)LogLevelType.LOG_LEVEL_MSG);
                 return _LogLevel;
             }
         }

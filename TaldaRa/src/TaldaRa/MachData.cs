@@ -624,7 +624,7 @@ namespace TaldaRa
         /// </summary>
         private void SetSpeedLbl()
         {
-            if ((_UnitKind == 1) && (_Speed > 0))
+            if ((_UnitKind == (int)GV.UnitKindType.Injection) && (_Speed > 0))
                 _SpeedLbl = Translate.Lang.Gs(_DosingMode[_DosingOrInjection]);
             else
                 _SpeedLbl = string.Empty;
