@@ -29,18 +29,18 @@ namespace TaldaRa
             // The areas and series are captured before the Clear calls below so the same
             // configured objects can be put back afterwards. The table is refilled before they
             // are cleared, so a failed fill leaves the chart as it was.
-            ChartArea ca = (ChartArea)chart1.ChartAreas[0];
-            ChartArea ca1 = (ChartArea)chart1.ChartAreas[1];
+            ChartArea ca = chart1.ChartAreas[0];
+            ChartArea ca1 = chart1.ChartAreas[1];
 
-            Series srIntRotation = (Series)chart1.Series[0];
-            Series srIntActual = (Series)chart1.Series[1];
-            Series srIntPerc = (Series)chart1.Series[2];
+            Series srIntRotation = chart1.Series[0];
+            Series srIntActual = chart1.Series[1];
+            Series srIntPerc = chart1.Series[2];
             Series srIntComp = null;
 
             // The comp series is read and re-added only for Model 2. Other models bind just the
             // first three series.
             if (pur.Model == (int)GV.ModelType.TaldaRaMicro)
-                srIntComp = (Series)chart1.Series[3];
+                srIntComp = chart1.Series[3];
 
             if (RealTimeBtn.Checked)
             {
@@ -290,7 +290,7 @@ namespace TaldaRa
             {
                 using (frm = new FormCleanData())
                 {
-                    DialogResult dr = frm.ShowDialog();
+                    frm.ShowDialog();
                 }
             }
         }

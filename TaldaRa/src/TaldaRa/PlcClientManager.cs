@@ -169,9 +169,8 @@ namespace TaldaRa
 
             for (int i = 0; i < _units.Count; i++)
             {
-                PlcSimpleClient cDrive = _units[i];
                 // Start is called on every client, whether Active or not.
-                cDrive.Start();
+                _units[i].Start();
             }
             this._isStarted = true;
             this.btnStartLoop.Enabled = false;

@@ -96,21 +96,18 @@ namespace TaldaRa
         /// </summary>
         public static bool IsServerConnected()
         {
-            bool success = false;
             try
             {
                 // Opens and closes one connection only as a reachability test.
                 using (SqlConnection conn = new SqlConnection(GV.StrSqlConnection))
                 {
                     conn.Open();
-                    success = true;
                     return true;
                 }
             }
             catch (SqlException ex) // not connected
             {
                 GV.LogError(ex);
-                success = true;
                 return false;
             }
         }

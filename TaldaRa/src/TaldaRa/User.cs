@@ -56,10 +56,10 @@ namespace TaldaRa
                 else 
                 {
                     TaldaRa_DBDataSet.TUserRow uRow = (TaldaRa_DBDataSet.TUserRow)_UsersDT.Rows[0];
-                    this._UserID = (int)uRow.UserID;
-                    this._UserName = (string)uRow.UserName;
+                    this._UserID = uRow.UserID;
+                    this._UserName = uRow.UserName;
                     this._UserKind = (UserKinds)uRow.UserKind;
-                    this._UserPassword = (string)password;
+                    this._UserPassword = password;
                 }
             }
             

@@ -376,7 +376,7 @@ namespace Translate
             // A dictionary that could not be loaded (no table or no key) translates nothing.
             if (XMLDataSet.Tables["keys"] == null || XMLDataSet.Tables["keys"].PrimaryKey.Length == 0) return key;
 
-            DataRow foundRow = (DataRow)XMLDataSet.Tables["keys"].Rows.Find(key);
+            DataRow foundRow = XMLDataSet.Tables["keys"].Rows.Find(key);
             if (foundRow != null)
             {
                 try
