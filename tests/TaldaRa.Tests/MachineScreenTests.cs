@@ -133,7 +133,7 @@ namespace TaldaRa.Tests
                 {
                     dosator.Show();
                     // Filled as OpenFormRecipes fills a new one; Show instead of its ShowDialog.
-                    recipes.Owner = dosator;
+                    recipes.Dosator = dosator;
                     recipes.UnitNum = unit;
                     recipes.ModeID = (((DataRowView)UI.Field<BindingSource>(dosator, "modeBS").Current).Row as TaldaRa_DBDataSet.ModeRow).ID;
                     recipes.Show();
@@ -148,11 +148,11 @@ namespace TaldaRa.Tests
                     Assert.Equal(3.75.ToString("N2"), UI.Find<TextBox>(recipes, "DesPerctxt").Text);
 
                     // The recipe button points the open recipe screen at this unit and its mode.
-                    recipes.Owner = null;
+                    recipes.Dosator = null;
                     recipes.ModeID = 0;
                     Assert.Contains(recipes, Application.OpenForms.Cast<Form>());     // else the button would open a modal one
                     UI.Click(dosator, "btnRecipe_Click");
-                    Assert.Same(dosator, recipes.Owner);
+                    Assert.Same(dosator, recipes.Dosator);
                     Assert.Equal(6, recipes.ModeID);
                     recipes.Close();
                     dosator.Close();
@@ -171,7 +171,7 @@ namespace TaldaRa.Tests
             using (var dosator = new FormDosator(view))
             using (var form = new FormReportFeeder())
             {
-                form.Owner = dosator;
+                form.Dosator = dosator;
                 form.UnitNum = view.Unit.UnitNum;
                 form.ChannelNum = view.DataWorker.DualIndex;
                 form.UnitName = view.Unit.UnitDesc;

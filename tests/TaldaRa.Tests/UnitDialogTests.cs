@@ -160,8 +160,8 @@ namespace TaldaRa.Tests
                 var otherView = ScannedView(other);
                 using (var dosator = new FormDosator(view))
                 using (var otherDosator = new FormDosator(otherView))
-                using (var recipes = new FormRecipes { Owner = dosator, UnitNum = view.Unit.UnitNum, ModeID = 2 })
-                using (var form = new FormRegrind { Owner = otherDosator, Owner1 = recipes })
+                using (var recipes = new FormRecipes { Dosator = dosator, UnitNum = view.Unit.UnitNum, ModeID = 2 })
+                using (var form = new FormRegrind { Owner = otherDosator, Opener = recipes })
                 {
                     recipes.Show();
                     form.Show();

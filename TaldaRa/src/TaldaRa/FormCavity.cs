@@ -10,7 +10,7 @@ namespace TaldaRa
     public partial class FormCavity : Form
     {
         public int UnitNum;
-        public Form Owner1;
+        public Form Opener;
 
         public FormCavity()
         {
@@ -20,11 +20,11 @@ namespace TaldaRa
 
         private MachData MachData
         {
-            get { return MachDataOf(Owner1 ?? Owner); }
+            get { return MachDataOf(Opener ?? Owner); }
         }
 
         /// <summary>
-        /// The unit's data comes from the form that opened the dialog: the FormRecipes in Owner1 when
+        /// The unit's data comes from the form that opened the dialog: the FormRecipes in Opener when
         /// set, else the FormDosator owner.
         /// </summary>
         internal static MachData MachDataOf(Form f)

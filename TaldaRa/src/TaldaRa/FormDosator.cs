@@ -486,7 +486,7 @@ namespace TaldaRa
             FormRecipes frm = Application.OpenForms.OfType<FormRecipes>().FirstOrDefault();
             if (frm != null)
             {
-                frm.Owner = this;
+                frm.Dosator = this;
                 frm.UnitNum = CurrentMachDataView.Unit.UnitNum;
                 // A mode row must be current in modeBS. With no current item, the cast yields null
                 // and reading Row throws.
@@ -497,7 +497,7 @@ namespace TaldaRa
             {
                 using (frm = new FormRecipes())
                 {
-                    frm.Owner = this;
+                    frm.Dosator = this;
                     frm.UnitNum = CurrentMachDataView.Unit.UnitNum;
                     frm.ModeID = (((DataRowView)modeBS.Current).Row as TaldaRa_DBDataSet.ModeRow).ID;
                     frm.ShowDialog();
@@ -583,7 +583,7 @@ namespace TaldaRa
             // A form closed after ShowDialog is not disposed automatically, hence the explicit
             // Dispose call below.
             FormReportFeeder fr = new FormReportFeeder();
-            fr.Owner = this;
+            fr.Dosator = this;
             fr.UnitNum = CurrentMachDataView.Unit.UnitNum;
             fr.ChannelNum = CurrentMachDataView.DataWorker.DualIndex;
             fr.UnitName = CurrentMachDataView.Unit.UnitDesc;

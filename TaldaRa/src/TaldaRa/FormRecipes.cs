@@ -10,7 +10,7 @@ namespace TaldaRa
         public int UnitNum;
         public int ModeID;
         TaldaRa_DBDataSet.DisplayMatrixDataTable DisplayMatrixTB = new TaldaRa_DBDataSet.DisplayMatrixDataTable();
-        public FormDosator Owner;
+        public FormDosator Dosator;
 
         public FormRecipes()
         {
@@ -31,9 +31,8 @@ namespace TaldaRa
         {
             screwTableAdapter.Fill(taldaRa_DBDataSet.Screw);
             Text = Translate.Lang.Gs(Text);
-            // This reads the public Owner field, not Form.Owner. The field and ModeID must be set
-            // before the form is shown, or Load fails.
-            CurrentMachDataView = Owner.CurrentMachDataView;
+            // Dosator and ModeID must be set before the form is shown, or Load fails.
+            CurrentMachDataView = Dosator.CurrentMachDataView;
             machDataBS.DataSource = CurrentMachDataView.MachData;
             displayMatrixTableAdapter.FillByMode(DisplayMatrixTB, ModeID);
             // The cavity and regrind switches are hidden when UnitKind is 2.
@@ -88,20 +87,20 @@ namespace TaldaRa
         {
             // An already open instance is reused and shown modelessly. Otherwise a new one is
             // shown modally and disposed on close.
-            FormCavity Form = Application.OpenForms.OfType<FormCavity>().FirstOrDefault();
-            if (Form != null)
+            FormCavity frm = Application.OpenForms.OfType<FormCavity>().FirstOrDefault();
+            if (frm != null)
             {
-                Form.Owner1 = this;
-                Form.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
-                Form.Show();
+                frm.Opener = this;
+                frm.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
+                frm.Show();
             }
             else
             {
-                using (Form = new FormCavity())
+                using (frm = new FormCavity())
                 {
-                    Form.Owner1 = this;
-                    Form.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
-                    Form.ShowDialog();
+                    frm.Opener = this;
+                    frm.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
+                    frm.ShowDialog();
                 }
 
             }
@@ -109,20 +108,20 @@ namespace TaldaRa
 
         private void btnRegrind_Click(object sender, EventArgs e)
         {
-            FormRegrind Form = Application.OpenForms.OfType<FormRegrind>().FirstOrDefault();
-            if (Form != null)
+            FormRegrind frm = Application.OpenForms.OfType<FormRegrind>().FirstOrDefault();
+            if (frm != null)
             {
-                Form.Owner1 = this;
-                Form.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
-                Form.Show();
+                frm.Opener = this;
+                frm.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
+                frm.Show();
             }
             else
             {
-                using (Form = new FormRegrind())
+                using (frm = new FormRegrind())
                 {
-                    Form.Owner1 = this;
-                    Form.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
-                    Form.ShowDialog();
+                    frm.Opener = this;
+                    frm.UnitNum = CurrentMachDataView.Unit.UnitNum - 1;
+                    frm.ShowDialog();
                 }
 
             }
@@ -130,20 +129,20 @@ namespace TaldaRa
 
         private void btnMaterial_Click(object sender, EventArgs e)
         {
-            FormMaterial Form = Application.OpenForms.OfType<FormMaterial>().FirstOrDefault();
-            if (Form != null)
+            FormMaterial frm = Application.OpenForms.OfType<FormMaterial>().FirstOrDefault();
+            if (frm != null)
             {
-                Form.CurrentMachDataView = CurrentMachDataView;
-                Form.UnitNum = CurrentMachDataView.Unit.UnitNum;
-                Form.Show();
+                frm.CurrentMachDataView = CurrentMachDataView;
+                frm.UnitNum = CurrentMachDataView.Unit.UnitNum;
+                frm.Show();
             }
             else
             {
-                using (Form = new FormMaterial())
+                using (frm = new FormMaterial())
                 {
-                    Form.CurrentMachDataView = CurrentMachDataView;
-                    Form.UnitNum = CurrentMachDataView.Unit.UnitNum;
-                    Form.ShowDialog();
+                    frm.CurrentMachDataView = CurrentMachDataView;
+                    frm.UnitNum = CurrentMachDataView.Unit.UnitNum;
+                    frm.ShowDialog();
                 }
 
             }

@@ -10,7 +10,7 @@ namespace TaldaRa
     public partial class FormRegrind : Form
     {
         public int UnitNum;
-        public Form Owner1;
+        public Form Opener;
 
         public FormRegrind()
         {
@@ -20,7 +20,7 @@ namespace TaldaRa
 
         private MachData MachData
         {
-            get { return FormCavity.MachDataOf(Owner1 ?? Owner); }
+            get { return FormCavity.MachDataOf(Opener ?? Owner); }
         }
 
         private void FormRegrind_Load(object sender, EventArgs e)

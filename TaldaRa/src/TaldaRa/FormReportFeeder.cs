@@ -18,7 +18,7 @@ namespace TaldaRa
         TaldaRa.TaldaRa_DBDataSetTableAdapters.MachinePLCDataLog1TableAdapter RecipesFromLogTA = new TaldaRa.TaldaRa_DBDataSetTableAdapters.MachinePLCDataLog1TableAdapter();
         TaldaRa_DBDataSet.MachinePLCDataLog2DataTable MachinePLCLogMaterialsdt = new TaldaRa_DBDataSet.MachinePLCDataLog2DataTable();
 
-        public FormDosator Owner;
+        public FormDosator Dosator;
         int recf, recto, matf, matto;
         public FormReportFeeder()
         {
@@ -52,19 +52,19 @@ namespace TaldaRa
 
             ReportDataSource rds = new ReportDataSource("MachinePLCDataLog", MachinePLCDataLogBS);
             this.reportViewer1.LocalReport.DataSources.Add(rds);
-            // Owner, its CurrentMachDataView and its pur must be set before the form loads.
+            // Dosator, its CurrentMachDataView and its pur must be set before the form loads.
             // UnitKind 1 and 2 choose the injection and extrusion layouts; any other value uses
             // the blow layout. Model 2 selects the Micro variant.
-            if (Owner.CurrentMachDataView.Unit.UnitKind == (int)GV.UnitKindType.Injection) // machine is Injection
+            if (Dosator.CurrentMachDataView.Unit.UnitKind == (int)GV.UnitKindType.Injection) // machine is Injection
             {
-                if (Owner.pur.Model == (int)GV.ModelType.TaldaRaMicro)
+                if (Dosator.pur.Model == (int)GV.ModelType.TaldaRaMicro)
                     this.reportViewer1.LocalReport.ReportEmbeddedResource = "TaldaRa.ReportFeederInjectionMicro.rdlc";
                 else
                     this.reportViewer1.LocalReport.ReportEmbeddedResource = "TaldaRa.ReportFeederInjection.rdlc";
             }
-            else if (Owner.CurrentMachDataView.Unit.UnitKind == (int)GV.UnitKindType.Extrusion) // machine is Extrusion
+            else if (Dosator.CurrentMachDataView.Unit.UnitKind == (int)GV.UnitKindType.Extrusion) // machine is Extrusion
             {
-                if (Owner.pur.Model == (int)GV.ModelType.TaldaRaMicro)
+                if (Dosator.pur.Model == (int)GV.ModelType.TaldaRaMicro)
                     this.reportViewer1.LocalReport.ReportEmbeddedResource = "TaldaRa.ReportFeederExtrusionMicro.rdlc";
                 else
                     this.reportViewer1.LocalReport.ReportEmbeddedResource = "TaldaRa.ReportFeederExtrusion.rdlc";
