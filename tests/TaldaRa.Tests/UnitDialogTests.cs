@@ -43,7 +43,7 @@ namespace TaldaRa.Tests
             using (var plc = new PlcSim())
             {
                 int unit = TestEnv.AddUnit(1);
-                using (var form = new FormTCPConnection { UnitID = unit })
+                using (var form = new FormTCPConnection { UnitNum = unit })
                 {
                     form.Show();
                     Assert.Equal("127.0.0.1", UI.Find<TextBox>(form, "txtHost").Text);
@@ -63,7 +63,7 @@ namespace TaldaRa.Tests
                     UI.Find<TextBox>(form, "txtHost").Text = "127.0.0.1";
                     Num(form, "numPort").Value = plc.Port;
                     UI.Click(form, "btnOK_Click");
-                    added = form.UnitID;
+                    added = form.UnitNum;
                 }
                 Assert.True(added > unit);
                 TestEnv.View(added).DataWorker.DoWork(null);
@@ -78,7 +78,7 @@ namespace TaldaRa.Tests
             {
                 var view = ScannedView(plc);
                 using (var dosator = new FormDosator(view))
-                using (var form = new MachSettingsForm { UnitID = view.Unit.UnitNum, UnitKind = view.Unit.UnitKind })
+                using (var form = new MachSettingsForm { UnitNum = view.Unit.UnitNum, UnitKind = view.Unit.UnitKind })
                 {
                     dosator.Show();     // the form, shown without an owner, finds its unit's open FormDosator
                     form.Show();
@@ -112,7 +112,7 @@ namespace TaldaRa.Tests
                 {
                     dosator.Show();
                     foreach (int index in new[] { 4, 2 })
-                        using (var form = new MachSettingsForm { UnitID = unit, UnitKind = view.Unit.UnitKind })
+                        using (var form = new MachSettingsForm { UnitNum = unit, UnitKind = view.Unit.UnitKind })
                         {
                             form.Show();
                             // first the PLC's mode (ModeIndex 1), then the stored one

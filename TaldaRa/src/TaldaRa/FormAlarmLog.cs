@@ -13,12 +13,12 @@ namespace TaldaRa
         public int unitnum;
         bool OnlyOpen;
 
-        /// <param name="b">true: only the alarms still open (EndTime IS NULL)</param>
-        public FormAlarmLog(bool b)
+        /// <param name="onlyOpen">true: only the alarms still open (EndTime IS NULL)</param>
+        public FormAlarmLog(bool onlyOpen)
         {
             InitializeComponent();
             Translate.Lang.ReplaceFormString(this, true);
-            OnlyOpen = b;
+            OnlyOpen = onlyOpen;
         }
 
         private void FormAlarmLog_Load(object sender, EventArgs e)

@@ -517,7 +517,7 @@ namespace TaldaRa
             MachSettingsForm frm = Application.OpenForms.OfType<MachSettingsForm>().FirstOrDefault();
             if (frm != null)
             {
-                frm.UnitID = CurrentMachDataView.Unit.UnitNum;
+                frm.UnitNum = CurrentMachDataView.Unit.UnitNum;
                 frm.UnitKind = CurrentMachDataView.Unit.UnitKind;
                 frm.Show();
 
@@ -538,7 +538,7 @@ namespace TaldaRa
             {
                 using (frm = new MachSettingsForm())
                 {
-                    frm.UnitID = CurrentMachDataView.Unit.UnitNum;
+                    frm.UnitNum = CurrentMachDataView.Unit.UnitNum;
                     frm.UnitKind = CurrentMachDataView.Unit.UnitKind;
                     frm.ShowDialog();
                     // IsActive is read after the modal dialog closes but before the using block
@@ -561,9 +561,9 @@ namespace TaldaRa
             FormTCPConnection frm = Application.OpenForms.OfType<FormTCPConnection>().FirstOrDefault();
             if (frm != null)
             {
-                frm.UnitID = CurrentMachDataView.Unit.UnitNum;
-                // Editing the current unit's connection passes its UnitID with WasAdded false. The
-                // add-machine item sets WasAdded true and leaves UnitID untouched.
+                frm.UnitNum = CurrentMachDataView.Unit.UnitNum;
+                // Editing the current unit's connection passes its UnitNum with WasAdded false. The
+                // add-machine item sets WasAdded true and leaves UnitNum untouched.
                 frm.WasAdded = false;
                 frm.Show();
             }
@@ -571,7 +571,7 @@ namespace TaldaRa
             {
                 using (frm = new FormTCPConnection())
                 {
-                    frm.UnitID = CurrentMachDataView.Unit.UnitNum;
+                    frm.UnitNum = CurrentMachDataView.Unit.UnitNum;
                     frm.WasAdded = false;
                     frm.ShowDialog();
                 }

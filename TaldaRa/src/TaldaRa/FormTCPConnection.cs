@@ -6,12 +6,12 @@ using System.Windows.Forms;
 namespace TaldaRa
 {
     /// <summary>
-    /// The connection settings of one PlcUnit row. UnitID carries the unit number (FormDosator
-    /// passes Unit.UnitNum); with WasAdded a new row is added under the next unit number instead.
+    /// The connection settings of the PlcUnit row of unit number UnitNum; with WasAdded a new
+    /// row is added under the next unit number instead.
     /// </summary>
     public partial class FormTCPConnection : Form
     {
-        public int UnitID;
+        public int UnitNum;
         public bool WasAdded;
 
         public FormTCPConnection()
@@ -29,7 +29,7 @@ namespace TaldaRa
                 using (SqlConnection conn = new SqlConnection(GV.StrSqlConnection))
                 using (SqlCommand cmd = new SqlCommand("SELECT UnitDesc, Host, Port, ReadTimeout, WriteTimeout FROM PlcUnit WHERE UnitNum = @UnitNum", conn))
                 {
-                    cmd.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitID;
+                    cmd.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitNum;
                     conn.Open();
                     using (SqlDataReader r = cmd.ExecuteReader())
                     {
@@ -68,13 +68,13 @@ namespace TaldaRa
                     if (WasAdded)
                     {
                         using (SqlCommand max = new SqlCommand("SELECT COALESCE(MAX(UnitNum), 0) + 1 FROM PlcUnit", conn))
-                            UnitID = Convert.ToInt32(max.ExecuteScalar());
+                            UnitNum = Convert.ToInt32(max.ExecuteScalar());
                         // A new unit starts active, Fatek, kind and model 0 (the workers read these columns unchecked).
                         sql = "INSERT INTO PlcUnit (UnitNum, UnitID, Active, UnitDesc, Host, Port, ReadTimeout, WriteTimeout, UnitKind, PlcKind, Model) VALUES (@UnitNum, @UnitNum, 1, @UnitDesc, @Host, @Port, @ReadTimeout, @WriteTimeout, 0, 0, 0)";
                     }
                     using (SqlCommand cmd = new SqlCommand(sql, conn))
                     {
-                        cmd.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitID;
+                        cmd.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitNum;
                         cmd.Parameters.Add("@UnitDesc", SqlDbType.NVarChar, 50).Value = txtUnitDesc.Text;
                         cmd.Parameters.Add("@Host", SqlDbType.NVarChar, 50).Value = txtHost.Text;
                         cmd.Parameters.Add("@Port", SqlDbType.Int).Value = (int)numPort.Value;
@@ -86,7 +86,7 @@ namespace TaldaRa
                     if (WasAdded)
                         using (SqlCommand live = new SqlCommand("INSERT INTO MachinePLCData (UnitNum) VALUES (@UnitNum)", conn))
                         {
-                            live.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitID;
+                            live.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitNum;
                             live.ExecuteNonQuery();
                         }
                 }

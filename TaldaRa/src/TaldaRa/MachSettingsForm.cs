@@ -9,11 +9,10 @@ namespace TaldaRa
     /// <summary>
     /// The feeder properties of one unit (the values DataWorker can write), shown from its
     /// MachData and sent to the PLC as one batch through MachData.ParamList and WriteListToPlc.
-    /// UnitID carries the unit number (FormDosator passes Unit.UnitNum).
     /// </summary>
     public partial class MachSettingsForm : Form
     {
-        public int UnitID;
+        public int UnitNum;
         public int UnitKind;
         /// <summary>
         /// True once settings were sent to the PLC. Mono's Form has an internal IsActive, hence
@@ -34,13 +33,13 @@ namespace TaldaRa
 
         /// <summary>
         /// The unit's view: from the FormDosator owner when set, else from the open FormDosator of
-        /// unit number UnitID (FormDosator shows this form without an owner).
+        /// unit number UnitNum (FormDosator shows this form without an owner).
         /// </summary>
         private MachDataView View
         {
             get
             {
-                FormDosator fd = Owner as FormDosator ?? Application.OpenForms.OfType<FormDosator>().FirstOrDefault(f => f.CurrentMachDataView.Unit.UnitNum == UnitID);
+                FormDosator fd = Owner as FormDosator ?? Application.OpenForms.OfType<FormDosator>().FirstOrDefault(f => f.CurrentMachDataView.Unit.UnitNum == UnitNum);
                 return fd == null ? null : fd.CurrentMachDataView;
             }
         }
@@ -148,7 +147,7 @@ namespace TaldaRa
             using (SqlCommand cmd = new SqlCommand("UPDATE MachineParam SET ModeID = @ModeID WHERE UnitNum = @UnitNum", conn))
             {
                 cmd.Parameters.Add("@ModeID", SqlDbType.Int).Value = modeID;
-                cmd.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitID;
+                cmd.Parameters.Add("@UnitNum", SqlDbType.Int).Value = UnitNum;
                 conn.Open();
                 if (cmd.ExecuteNonQuery() == 0)
                 {
