@@ -229,7 +229,7 @@ namespace SqlServer
             if (database == "") database = "TaldaRa_DB";
             db?.Dispose();
             db = new Db();
-            o.EnvChange(1, database, "master").EnvCollation().EnvChange(4, "4096", "4096").LoginAck().Done(0xFD, 0, 0, 0);
+            o.EnvChange(1, database, "master").EnvCollation().EnvChange(4, PacketSize.ToString(), PacketSize.ToString()).LoginAck().Done(0xFD, 0, 0, 0);
             Console.WriteLine($"connection {spid} from {peer}: user '{user}', database '{database}'");
         }
 
