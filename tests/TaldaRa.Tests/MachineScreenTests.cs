@@ -222,9 +222,12 @@ namespace TaldaRa.Tests
         [Fact]
         public void FeederReportLayoutFollowsTheUnitKindAndModelAndShowsTodaysRows()
         {
-            foreach (var (kind, model, report) in new[] { (1, 0, "Injection"), (1, 2, "InjectionMicro"), (2, 0, "Extrusion"), (2, 2, "ExtrusionMicro"), (3, 0, "BlowM") })
+            foreach (var (kind, model, report) in new[] {
+                (GV.UnitKindType.Injection, GV.ModelType.GarreLin000ST, "Injection"), (GV.UnitKindType.Injection, GV.ModelType.TaldaRaMicro, "InjectionMicro"),
+                (GV.UnitKindType.Extrusion, GV.ModelType.GarreLin000ST, "Extrusion"), (GV.UnitKindType.Extrusion, GV.ModelType.TaldaRaMicro, "ExtrusionMicro"),
+                (GV.UnitKindType.BlowMolding, GV.ModelType.GarreLin000ST, "BlowM") })
             {
-                int unit = TestEnv.AddUnit(1, model, kind);
+                int unit = TestEnv.AddUnit(1, (int)model, (int)kind);
                 Log(unit, -1, 0, 9200 + unit);
                 Feeder(TestEnv.View(unit), (form, viewer) =>
                 {

@@ -78,7 +78,7 @@ namespace TaldaRa.Tests
         }
 
         /// <summary>A PlcUnit row (and its live MachinePLCData row) for a unit at 127.0.0.1:port.</summary>
-        public static int AddUnit(int port, int model = 0, int unitKind = 1)
+        public static int AddUnit(int port, int model = (int)GV.ModelType.GarreLin000ST, int unitKind = (int)GV.UnitKindType.Injection)
         {
             Start();
             int unitNum = Convert.ToInt32(Scalar("SELECT COALESCE(MAX(UnitNum), 0) + 1 FROM PlcUnit"));

@@ -32,7 +32,7 @@ namespace TaldaRa.Tests
                 Assert.Equal(DialogResult.OK, form.DialogResult);
             }
             var row = TestEnv.Query("SELECT SamplingActive, SamplingMode, SamplingInterval, SamplingIntervalUnits FROM PlcUnit WHERE UnitNum = @u", "@u", unit).Rows[0];
-            Assert.Equal(new object[] { false, 1, 5, 1 }, row.ItemArray);
+            Assert.Equal(new object[] { false, (int)GV.SampleMode.ModeEvent, 5, (int)GV.SampleIntervalUnits.IntervalMinutes }, row.ItemArray);
             Assert.False(client.SamplingActive);
             Assert.Equal(300000, client.SamplingIntervalMilliseconds);
         }
