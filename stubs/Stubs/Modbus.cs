@@ -212,13 +212,13 @@ namespace Modbus.Device
                 throw new IOException("Modbus write reply does not echo the request.");
         }
 
-        /// <summary>Sends function, two 16-bit fields and any extra bytes; returns the reply data after the function code.</summary>
-        byte[] Call(byte unit, byte function, ushort a, ushort b, byte[] extra)
+        /// <summary>Sends function, address, count or value and any extra bytes; returns the reply data after the function code.</summary>
+        byte[] Call(byte unit, byte function, ushort address, ushort countOrValue, byte[] extra)
         {
             var pdu = new byte[5 + (extra?.Length ?? 0)];
             pdu[0] = function;
-            pdu[1] = (byte)(a >> 8); pdu[2] = (byte)a;
-            pdu[3] = (byte)(b >> 8); pdu[4] = (byte)b;
+            pdu[1] = (byte)(address >> 8); pdu[2] = (byte)address;
+            pdu[3] = (byte)(countOrValue >> 8); pdu[4] = (byte)countOrValue;
             extra?.CopyTo(pdu, 5);
             var reply = Transport.Request(unit, pdu);
             if (reply[0] == (function | 0x80))
